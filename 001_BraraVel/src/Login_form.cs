@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using BraraVel.Common_Util;
 using BraraVel.entity;
-using BraraVel.handler;
 using BraraVel.Properties;
 using BraraVel.hotkey;
 using System.Threading;
-using BraraVel.jsonHandle;
 using BraraVel.other;
 
 namespace BraraVel

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BraraVel.Common_Util;
 using BraraVel.e_pay_form;
 using BraraVel.hotkey;
-using BraraVel.test_form;
 
 
 namespace BraraVel

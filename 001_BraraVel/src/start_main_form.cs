@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BraraVel.basefun_class;
 using BraraVel.e_pay_form;
 using BraraVel.Common_Util;
 namespace BraraVel

@@ -132,7 +132,7 @@ namespace BraraVel
         }
         public void start_update_thread_fun(object o)
         {
-            if (!Common_Util.Common_Util.CHECK_URL_CONNECT(Common_Util.Common_Util.NET_STATU.NET_OK))
+            if (!Common_Util.Common_Util.CHECK_URL_CONNECT(out Common_Util.Common_Util.NET_STATU net_statu))
             {
                 MessageBox.Show("检测网络未连接");
                 return;

@@ -16,7 +16,6 @@ using System.Web;
 using System.CodeDom.Compiler;
 using System.Security.Cryptography;
 
-using BraraVel.ExternalApi;
 
 
 namespace BraraVel.Common_Util
@@ -115,7 +114,7 @@ namespace BraraVel.Common_Util
         }
 
         //解析json对象
-        public static int PARSE_JSON_OBJ<T>(String rt_json, Object rt_obj)
+        public static int PARSE_JSON_OBJ<T>(String rt_json, T rt_obj)
         {
            
             // Deserializes into a fresh T, then copies each property declared on T (public or not)
@@ -365,7 +364,7 @@ namespace BraraVel.Common_Util
 
 
         //校验操作是否成功，应该是生成的结果对象可以含有响应码
-        public static Boolean CHECK_OPE_SUCCESS<T>(Object o)
+        public static Boolean CHECK_OPE_SUCCESS<T>(T o)
         {
             // Looks for the first property on T named "code" in any letter case. If there is none,
             // the result is false. The getter must return an int, or the cast throws to the
@@ -1162,12 +1161,13 @@ namespace BraraVel.Common_Util
 
         //****************************************************==网络状况监测函数==******************************************************
         //检查聚合支付服务器响应状况
-        public static Boolean CHECK_URL_CONNECT(NET_STATU NS)
+        public static Boolean CHECK_URL_CONNECT(out NET_STATU NS)
         {
             // Sends one ping with a 124-byte zero payload and a 1000 ms timeout. Returns true only
             // when the reply status is Success. Any exception, for example a name that cannot be
             // resolved, gives false.
             Boolean rt = false;
+            NS = NET_STATU.NET_BROKEN;
             try
             {
                

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using BraraVel.Common_Util;
 using BraraVel.entity;
 using BraraVel.Properties;
-using BraraVel.Report;
 
 #endregion
 

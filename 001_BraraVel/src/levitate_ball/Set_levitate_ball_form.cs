@@ -52,12 +52,12 @@ namespace BraraVel.levitate_ball
 
 		private void set_btn_panel_MouseDown(object sender, MouseEventArgs e)
 		{
-			Common_Util.Common_Util.common_ui_btn_down(this.set_btn_panel, _down_flag: true);
+			Common_Util.Common_Util.common_ui_btn_down(this.set_btn_panel, is_down: true);
 		}
 
 		private void set_btn_panel_MouseUp(object sender, MouseEventArgs e)
 		{
-			Common_Util.Common_Util.common_ui_btn_down(this.set_btn_panel, _down_flag: false);
+			Common_Util.Common_Util.common_ui_btn_down(this.set_btn_panel, is_down: false);
 		}
 
 		private void set_btn_panel_Click(object sender, EventArgs e)
@@ -178,12 +178,12 @@ namespace BraraVel.levitate_ball
 
 		private void close_panel_MouseHover(object sender, EventArgs e)
 		{
-			Common_Util.Common_Util.common_ui_close_mouse_in(close_panel, _mouse_flag: true);
+			Common_Util.Common_Util.common_ui_close_mouse_in(close_panel, is_in: true);
 		}
 
 		private void close_panel_MouseLeave(object sender, EventArgs e)
 		{
-			Common_Util.Common_Util.common_ui_close_mouse_in(close_panel, _mouse_flag: false);
+			Common_Util.Common_Util.common_ui_close_mouse_in(close_panel, is_in: false);
 		}
 
 		private void Set_levitate_ball_form_Paint(object sender, PaintEventArgs e)

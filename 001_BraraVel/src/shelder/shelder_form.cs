@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Security.Cryptography;
-using BraraVel.basefun_class;
 using BraraVel.e_pay_form;
 using System.Threading;
 namespace BraraVel.shelder

@@ -1,0 +1,58 @@
+using BraraVel.Common_Util;
+using Xunit;
+using CU = BraraVel.Common_Util.Common_Util;
+
+namespace BraraVel.Tests
+{
+    public class Common_Util_tests
+    {
+        [Fact]
+        public void Amounts_are_plain_numbers_of_at_least_one_fen()
+        {
+            Assert.True(CU.check_float("12.5"));
+            Assert.False(CU.check_float(".5"));
+            Assert.False(CU.check_float("12."));
+            Assert.False(CU.check_float("-1"));
+            Assert.True(CU.check_min_amount("0.01"));
+            Assert.False(CU.check_min_amount("0.009"));
+            Assert.False(CU.check_min_amount("0"));
+            Assert.False(CU.check_min_amount("1,5"));
+        }
+
+        [Fact]
+        public void Fen_turn_into_yuan_with_two_decimals()
+        {
+            Assert.Equal("1.50", CU.UINT_FEN_TO_YUAN("150"));
+            Assert.Equal("0.05", CU.UINT_FEN_TO_YUAN("5"));
+            Assert.Equal("2.00", CU.UINT_FEN_TO_YUAN("200"));
+            Assert.Equal("0.00", CU.UINT_FEN_TO_YUAN(""));
+            Assert.Equal("0.00", CU.UINT_FEN_TO_YUAN("-100"));
+            Assert.Equal("0.00", CU.UINT_FEN_TO_YUAN(null));
+        }
+
+        [Fact]
+        public void Long_order_ids_are_shortened_and_restored()
+        {
+            Result_Data rd = new Result_Data();
+            string shown = CU.rep_trade_yMd("ABC12345678XYZ", rd);
+            Assert.Equal("ABC...XYZ", shown);
+            Assert.Equal("ABC12345678XYZ", CU.rec_trade_yMd(shown, rd.ORDER_ELIICONTENT));
+            // a short id passes and clears the middle kept from an earlier row
+            Assert.Equal("P2024", CU.rep_trade_yMd("P2024", rd));
+            Assert.Equal("", rd.ORDER_ELIICONTENT);
+        }
+
+        [Fact]
+        public void Digit_keys_can_not_be_hotkeys_and_a_used_key_is_seen()
+        {
+            Assert.False(CU.can_use_hotkey_key_code(48));
+            Assert.False(CU.can_use_hotkey_key_code(105));
+            Assert.False(CU.can_use_hotkey_key_code(110));
+            Assert.True(CU.can_use_hotkey_key_code(112));
+            // 221 is the barcode hotkey by default: taken for cash, not for itself
+            Assert.True(CU.check_hot_key_in_use("cash_hot_key_code", "221"));
+            Assert.False(CU.check_hot_key_in_use("barcode_hot_key_code", "221"));
+            Assert.False(CU.check_hot_key_in_use("cash_hot_key_code", "65"));
+        }
+    }
+}
