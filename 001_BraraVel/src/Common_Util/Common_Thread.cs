@@ -126,6 +126,9 @@ namespace BraraVel.Common_Util
         {
             Thread_Info thread_info = (Thread_Info)para_o;
             String url = thread_info.Url;
+            // the server setting sends the request there, with its own path and query
+            String server_base_url = Properties.Settings.Default.server_base_url;
+            if (!Common_Util.CHECK_EMPTY(server_base_url)) url = server_base_url.TrimEnd('/') + new Uri(url).PathAndQuery;
             Dictionary<String, String> para_map = thread_info.Para_map;
             Msg_Info m_info = thread_info.M_info;
 

@@ -1181,7 +1181,8 @@ namespace BraraVel.Common_Util
                 Byte[] sent_bffer = new Byte[124];
                 int time_out = 1000;
 
-                PingReply pr = pi_sender.Send("www.pay-gateway.example", time_out, sent_bffer, pingOptions);
+                String server_base_url = Properties.Settings.Default.server_base_url;
+                PingReply pr = pi_sender.Send(CHECK_EMPTY(server_base_url) ? "www.pay-gateway.example" : new Uri(server_base_url).Host, time_out, sent_bffer, pingOptions);
                 string pigRS = pr.Status.ToString();
                 if (pigRS == "Success") {
                     if (pingOptions.Ttl <=30) {

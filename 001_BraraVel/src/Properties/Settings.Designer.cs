@@ -236,5 +236,14 @@ namespace BraraVel.Properties
             get { return ((string)(this["leviate_ball_soh_hot_key_name"])); }
             set { this["leviate_ball_soh_hot_key_name"] = value; }
         }
+
+        // the server's base address (e.g. http://127.0.0.1:8090); when set, every request goes
+        // there with its own path and query
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string server_base_url
+        {
+            get { return ((string)(this["server_base_url"])); }
+        }
     }
 }

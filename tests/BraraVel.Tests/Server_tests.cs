@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Web.Script.Serialization;
+using System.Xml;
+using BraraVel.Common_Util;
+using Stand_in_server;
+using Xunit;
+
+namespace BraraVel.Tests
+{
+    [Collection("server")]
+    public class Server_tests
+    {
+        private static Dictionary<string, object> json(MSG_Lparam lp)
+        {
+            return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(lp.rt_json);
+        }
+
+        // a login request as Login_form builds it
+        private static void send_login(IntPtr hwnd, string password)
+        {
+            Common_Thread hp = new Common_Thread();
+            Dictionary<String, String> para_map = new Dictionary<string, string>();
+            para_map.Add("username", "merchant");
+            para_map.Add("password", password);
+            para_map.Add("vercodeRandomStr", "abc");
+            para_map.Add("loginType", "pc");
+            para_map.Add("isSubuser", "false");
+            para_map.Add("belongUsername", "");
+            Msg_Info m_info = new Msg_Info();
+            m_info.Hwnd = hwnd;
+            m_info.MSG_FLAG = 40964;
+            m_info.SHOW_LOADING = false;
+            hp.Url = "https://pay-gateway.example/api/auth";
+            hp.Para_map = para_map;
+            hp.M_info = m_info;
+            hp.SEND_URL();
+        }
+
+        [Fact]
+        public void A_login_request_reaches_the_stand_in_through_the_setting_and_its_reply_comes_back()
+        {
+            Server server = new Server(Receiver.free_port(), "merchant", "pass12345", "一号店", "13800000000");
+            server.Start();
+            Receiver.settings["server_base_url"] = server.base_url;
+            try
+            {
+                using (Ui_thread ui = new Ui_thread(() => new Receiver()))
+                {
+                    Receiver receiver = (Receiver)ui.form;
+                    IntPtr hwnd = ui.Run(() => receiver.Handle);
+                    send_login(hwnd, "pass12345");
+                    Dictionary<string, object> ok = json(receiver.wait_for(40964));
+                    Assert.Equal(0, ok["code"]);
+                    Assert.Equal("一号店", ((Dictionary<string, object>)ok["data"])["storeName"]);
+
+                    using (Ui_thread ui2 = new Ui_thread(() => new Receiver()))
+                    {
+                        Receiver receiver2 = (Receiver)ui2.form;
+                        send_login(ui2.Run(() => receiver2.Handle), "wrong-pass");
+                        Dictionary<string, object> refused = json(receiver2.wait_for(40964));
+                        Assert.NotEqual(0, refused["code"]);
+                        Assert.Equal("用户名或密码错误", refused["msg"]);
+                    }
+                }
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void A_request_that_gets_no_answer_goes_to_the_main_window_as_41024()
+        {
+            // nothing listens on this port
+            Receiver.settings["server_base_url"] = "http://127.0.0.1:" + Receiver.free_port();
+            using (Ui_thread ui = new Ui_thread(() => new Receiver()))
+            using (Ui_thread main = new Ui_thread(() => new Receiver()))
+            {
+                Receiver receiver = (Receiver)ui.form;
+                Receiver main_window = (Receiver)main.form;
+                Main_form.global_main_hwnd = main.Run(() => main_window.Handle);
+                send_login(ui.Run(() => receiver.Handle), "pass12345");
+                Assert.Equal("-999999997", json(main_window.wait_for(41024))["code"]);
+            }
+        }
+
+        [Fact]
+        public void The_update_program_downloads_the_new_exe_and_records_its_version()
+        {
+            // a copy of the output folder, with both programs and BraraVel.config
+            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../bin"));
+            string dir = Path.Combine(Path.GetTempPath(), "upd_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string f in Directory.GetFiles(bin))
+            {
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
+            }
+            // the new version: any program that starts and ends (this server without arguments)
+            byte[] new_exe = File.ReadAllBytes(typeof(Server).Assembly.Location);
+            Server server = new Server(Receiver.free_port(), "merchant", "pass12345", "一号店", "13800000000");
+            server.new_version_sn = "2.0.1";
+            server.new_version_file = new_exe;
+            server.Start();
+            try
+            {
+                string size_mb = (new_exe.Length / 1048576.0).ToString("0.#########", System.Globalization.CultureInfo.InvariantCulture);
+                ProcessStartInfo psi = new ProcessStartInfo("mono", "ZalleMex_update.exe \"" + server.base_url + Server.DOWNLOAD_PATH + "$$" + size_mb + "$$2.0.1\"");
+                psi.WorkingDirectory = dir;
+                psi.UseShellExecute = false;
+                psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+                using (Process p = Process.Start(psi))
+                {
+                    Assert.True(p.WaitForExit(60000), "the update program did not end");
+                }
+                Assert.Equal(new_exe, File.ReadAllBytes(Path.Combine(dir, "BraraVel.exe")));
+                XmlDocument config = new XmlDocument();
+                config.Load(Path.Combine(dir, "BraraVel.config"));
+                Assert.Equal("2.0.1", config.SelectSingleNode("//setting[@name='version_code']/value").InnerText);
+                Assert.Equal("1", config.SelectSingleNode("//setting[@name='new_version']/value").InnerText);
+            }
+            finally
+            {
+                server.Stop();
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
