@@ -11,7 +11,7 @@ using System.Web.Script.Serialization;
 
 namespace Stand_in_server
 {
-    public class Server
+    public partial class Server
     {
         public const string DOWNLOAD_PATH = "/download/BraraVel.exe";
 
@@ -30,6 +30,8 @@ namespace Stand_in_server
             new Dictionary<string, Func<Dictionary<string, string>, object>>();
         private readonly object state_lock = new object();
         private string access_token;
+        // requests answered on an /api path
+        public int request_count;
 
         public Server(int port, string user_name, string password, string store_name, string mobile)
         {
@@ -41,27 +43,31 @@ namespace Stand_in_server
             listener.Prefixes.Add(base_url + "/");
             routes["/api/auth"] = auth;
             routes["/api/clientVersion"] = client_version;
+            add_member_routes();
+            add_trade_routes();
         }
 
         public void Start()
         {
             listener.Start();
-            Thread loop = new Thread(() =>
+            listener.BeginGetContext(on_context, null);
+        }
+
+        // each request is answered on the pool; no thread waits on the listener
+        private void on_context(IAsyncResult ar)
+        {
+            HttpListenerContext ctx;
+            try
             {
-                while (listener.IsListening)
-                {
-                    try
-                    {
-                        HttpListenerContext ctx = listener.GetContext();
-                        ThreadPool.QueueUserWorkItem(o => handle(ctx));
-                    }
-                    catch (Exception)
-                    {
-                    }
-                }
-            });
-            loop.IsBackground = true;
-            loop.Start();
+                ctx = listener.EndGetContext(ar);
+                listener.BeginGetContext(on_context, null);
+            }
+            catch (Exception)
+            {
+                // stopped
+                return;
+            }
+            handle(ctx);
         }
 
         public void Stop()
@@ -86,6 +92,7 @@ namespace Stand_in_server
                     object reply;
                     lock (state_lock)
                     {
+                        request_count++;
                         reply = routes[path](paras);
                     }
                     ctx.Response.ContentType = "application/json;charset=UTF-8";
@@ -131,7 +138,7 @@ namespace Stand_in_server
             return paras;
         }
 
-        private static string para(Dictionary<string, string> paras, string key)
+        public static string para(Dictionary<string, string> paras, string key)
         {
             return paras.ContainsKey(key) ? paras[key] : "";
         }
@@ -143,6 +150,13 @@ namespace Stand_in_server
             rt["msg"] = msg;
             rt["data"] = data;
             return rt;
+        }
+
+        // yuan as typed ("12.5") to fen as the replies carry them ("1250")
+        public static long yuan_to_fen(string yuan)
+        {
+            decimal d;
+            return decimal.TryParse(yuan, NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? (long)Math.Round(d * 100) : -1;
         }
 
         private object auth(Dictionary<string, string> paras)
@@ -176,14 +190,22 @@ namespace Stand_in_server
             return reply(0, "有新版本", info);
         }
 
-        // Stand_in_server.exe port user_name password store_name mobile [new_version_sn file]
+        // Stand_in_server.exe port user_name password store_name mobile [version=SN file=PATH] [orders=JSON]
         public static void Main(string[] args)
         {
-            Server server = new Server(int.Parse(args[0]), args[1], args[2], args[3], args[4]);
-            if (args.Length >= 7)
+            if (args.Length < 5)
             {
-                server.new_version_sn = args[5];
-                server.new_version_file = File.ReadAllBytes(args[6]);
+                Console.WriteLine("Stand_in_server.exe port user_name password store_name mobile [version=SN file=PATH] [orders=JSON]");
+                return;
+            }
+            Server server = new Server(int.Parse(args[0]), args[1], args[2], args[3], args[4]);
+            for (int i = 5; i < args.Length; i++)
+            {
+                string key = args[i].Substring(0, args[i].IndexOf('=') + 1), value = args[i].Substring(key.Length);
+                if (key == "version=") server.new_version_sn = value;
+                if (key == "file=") server.new_version_file = File.ReadAllBytes(value);
+                // orders to start with: a JSON array of orders in the shape the payments create
+                if (key == "orders=") server.orders.AddRange(new JavaScriptSerializer().Deserialize<List<Order>>(File.ReadAllText(value)));
             }
             server.Start();
             Console.WriteLine("stand-in server on " + server.base_url);

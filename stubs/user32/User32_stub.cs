@@ -28,7 +28,16 @@ namespace User32_stub
             }
             try
             {
-                return (int)target.EndInvoke(target.BeginInvoke(new Func<object[], int>(Run), new object[] { args }));
+                IAsyncResult sent = target.BeginInvoke(new Func<object[], int>(Run), new object[] { args });
+                while (!sent.AsyncWaitHandle.WaitOne(100))
+                {
+                    // a window that is gone answers nothing
+                    if (target.IsDisposed || !target.IsHandleCreated)
+                    {
+                        return 0;
+                    }
+                }
+                return (int)target.EndInvoke(sent);
             }
             catch (Exception)
             {

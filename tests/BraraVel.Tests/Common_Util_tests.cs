@@ -45,6 +45,7 @@ namespace BraraVel.Tests
         [Fact]
         public void Digit_keys_can_not_be_hotkeys_and_a_used_key_is_seen()
         {
+            Receiver.settings.Reset();
             Assert.False(CU.can_use_hotkey_key_code(48));
             Assert.False(CU.can_use_hotkey_key_code(105));
             Assert.False(CU.can_use_hotkey_key_code(110));

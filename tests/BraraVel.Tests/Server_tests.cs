@@ -115,6 +115,7 @@ namespace BraraVel.Tests
                 using (Process p = Process.Start(psi))
                 {
                     Assert.True(p.WaitForExit(60000), "the update program did not end");
+                    p.WaitForExit();
                 }
                 Assert.Equal(new_exe, File.ReadAllBytes(Path.Combine(dir, "BraraVel.exe")));
                 XmlDocument config = new XmlDocument();

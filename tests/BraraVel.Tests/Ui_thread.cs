@@ -16,18 +16,28 @@ namespace BraraVel.Tests
 
         public Ui_thread(Func<Form> create)
         {
+            Exception failed = null;
             thread = new Thread(() =>
             {
-                form = create();
-                form.Shown += (s, e) => shown.Set();
+                try
+                {
+                    form = create();
+                    form.Shown += (s, e) => shown.Set();
+                }
+                catch (Exception e)
+                {
+                    failed = e;
+                    shown.Set();
+                    return;
+                }
                 Application.Run(form);
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            if (!shown.WaitOne(20000))
+            if (!shown.WaitOne(20000) || failed != null)
             {
-                throw new TimeoutException("the window did not show");
+                throw new TimeoutException("the window did not show", failed);
             }
         }
 
@@ -38,19 +48,42 @@ namespace BraraVel.Tests
 
         public T Run<T>(Func<T> f)
         {
-            return (T)form.EndInvoke(form.BeginInvoke(f));
+            IAsyncResult r = form.BeginInvoke(f);
+            if (!r.AsyncWaitHandle.WaitOne(30000))
+            {
+                throw new TimeoutException("the window's thread is busy");
+            }
+            return (T)form.EndInvoke(r);
+        }
+
+        // for a click that opens a modal dialog: does not wait for it
+        public void Post(Action a)
+        {
+            form.BeginInvoke(a);
         }
 
         public void Dispose()
         {
-            try
+            Action close = () =>
             {
-                form.BeginInvoke(new Action(() => form.Close()));
-            }
-            catch (Exception)
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (f != form && f.TopLevel) f.Close();
+                }
+                form.Close();
+                Application.ExitThread();
+            };
+            // Mono's loop sees the exit only at its next message: keep waking it
+            for (int i = 0; i < 100 && !thread.Join(100); i++)
             {
+                try
+                {
+                    form.BeginInvoke(i == 0 ? close : new Action(() => { }));
+                }
+                catch (Exception)
+                {
+                }
             }
-            thread.Join(5000);
         }
     }
 }

@@ -261,6 +261,11 @@ namespace BraraVel.Common_Util
                         requestStream.Close();
                     }
                 }
+                // a POST with no body still says its length (Mono leaves it out, and servers refuse that)
+                else if (method_type == METHOD_TYPE.POST && !m_info.with_byte_para)
+                {
+                    request.ContentLength = 0;
+                }
 
                 //如果含有文件
                 if (m_info.with_byte_para)

@@ -160,6 +160,9 @@ namespace BraraVel.member
             // 
             // brith_picker
             // 
+            // the birthday format is set before an edit fills the picker (Mono parses Text with it)
+            this.brith_picker.CustomFormat = "yyyy-MM-dd";
+            this.brith_picker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.brith_picker.Location = new System.Drawing.Point(87, 4);
             this.brith_picker.Name = "brith_picker";
             this.brith_picker.Size = new System.Drawing.Size(161, 27);
