@@ -43,6 +43,7 @@ namespace Stand_in_server
             listener.Prefixes.Add(base_url + "/");
             routes["/api/auth"] = auth;
             routes["/api/clientVersion"] = client_version;
+            add_account_routes();
             add_member_routes();
             add_trade_routes();
         }

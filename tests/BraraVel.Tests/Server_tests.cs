@@ -13,13 +13,13 @@ namespace BraraVel.Tests
     [Collection("server")]
     public class Server_tests
     {
-        private static Dictionary<string, object> json(MSG_Lparam lp)
+        internal static Dictionary<string, object> json(MSG_Lparam lp)
         {
             return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(lp.rt_json);
         }
 
         // a login request as Login_form builds it
-        private static void send_login(IntPtr hwnd, string password)
+        internal static void send_login(IntPtr hwnd, string password)
         {
             Common_Thread hp = new Common_Thread();
             Dictionary<String, String> para_map = new Dictionary<string, string>();

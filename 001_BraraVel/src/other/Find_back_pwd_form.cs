@@ -51,12 +51,14 @@ namespace BraraVel.other
 
         public void delay_method(object o)
         {
+            // read while the form is open: it may be closed (disposed) before the count ends
+            IntPtr hwnd = base.Handle;
             for (int i = 120; i >= -1; i--)
             {
                 Thread.Sleep(0x3e8);
                 Msg_Info msg_Infor = new Msg_Info
                 {
-                    Hwnd = base.Handle,
+                    Hwnd = hwnd,
                     L_param = { rt_code = i },
                     MSG_FLAG = 0xa007
                 };
