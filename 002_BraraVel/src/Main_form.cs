@@ -20,6 +20,11 @@ namespace BraraVel
         protected override void WndProc(ref Message m)
         {
             int msg_id = m.Msg;
+            // the main window's own messages (001 part)
+            if (main_wnd_proc(ref m))
+            {
+                return;
+            }
             switch (msg_id)
             {
                 case 41024:

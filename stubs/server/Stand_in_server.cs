@@ -30,8 +30,8 @@ namespace Stand_in_server
             new Dictionary<string, Func<Dictionary<string, string>, object>>();
         private readonly object state_lock = new object();
         private string access_token;
-        // requests answered on an /api path
-        public int request_count;
+        // the /api paths asked, in order
+        public readonly List<string> requested = new List<string>();
 
         public Server(int port, string user_name, string password, string store_name, string mobile)
         {
@@ -93,7 +93,7 @@ namespace Stand_in_server
                     object reply;
                     lock (state_lock)
                     {
-                        request_count++;
+                        requested.Add(path);
                         reply = routes[path](paras);
                     }
                     ctx.Response.ContentType = "application/json;charset=UTF-8";

@@ -51,7 +51,7 @@ namespace BraraVel.Tests
                         return Drive.field<Label>(form, "new_pwd_error_label").Visible;
                     });
                     Assert.True(refused);
-                    Assert.Equal(0, server.request_count);
+                    Assert.DoesNotContain("/api/mch/pwd_update", server.requested);
 
                     // a wrong old password: the server's msg
                     ui.Post(() =>
@@ -135,7 +135,7 @@ namespace BraraVel.Tests
         [Fact]
         public void A_hotkey_is_saved_and_a_used_or_digit_key_is_refused()
         {
-            Receiver.settings.Reset();
+            Server server = Drive.start_server();
             using (Ui_thread ui = Drive.host_page(mf => new Hot_key_set_form(mf)))
             {
                 Hot_key_set_form page = Drive.page<Hot_key_set_form>(ui);
@@ -155,6 +155,7 @@ namespace BraraVel.Tests
                 Assert.Equal("热键设置无效", Drive.answer_msg_box(ui));
                 Assert.Equal("113", Receiver.settings["cash_hot_key_code"]);
             }
+            server.Stop();
             Receiver.settings.Reset();
         }
 

@@ -160,7 +160,7 @@ namespace BraraVel.Tests
                         return new bool[] { name_error, Drive.field<Label>(anmf, "phone_error_label").Visible };
                     });
                     Assert.Equal(new bool[] { true, true }, errors);
-                    Assert.Equal(0, server.request_count);
+                    Assert.DoesNotContain("/api/member/add", server.requested);
                 }
             }
             finally

@@ -181,7 +181,7 @@ namespace BraraVel.Tests
                         Drive.click(refund, "yes_btn_Click");
                     });
                     Assert.Equal("退款金额超出可退金额", Drive.answer_msg_box(ui));
-                    int sent = server.request_count;
+                    Assert.DoesNotContain("/api/memberPay/refund", server.requested);
 
                     ui.Run(() =>
                     {
@@ -193,7 +193,6 @@ namespace BraraVel.Tests
                     Drive.wait_until(ui, () => shown(page).Contains("9.00 部分退款") && Drive.field<Panel>(page, "member_panel").Visible);
                     Assert.Equal("500", server.orders[1].refundTotalAmount);
                     Assert.Equal("4", server.orders[1].status);
-                    Assert.True(server.request_count > sent);
 
                     // what is left now is 4.00
                     ui.Post(() =>
