@@ -38,11 +38,10 @@ namespace BraraVel
        
         private void Start_main_form_Load(object sender, EventArgs e)
         {
-            // Near-zero opacity, a 1x1 client area and no taskbar entry keep the window out of
-            // sight while it still receives messages.
+            // Near-zero opacity, a 1x1 client area and no taskbar entry (set in InitializeComponent)
+            // keep the window out of sight while it still receives messages.
             this.Opacity = 0.001;
             this.Location = new Point(0, 0);
-            this.ShowInTaskbar = false;
             Msg_Info msg_info = new Msg_Info();
             msg_info.Hwnd = this.Handle;
             msg_info.MSG_FLAG = 41104;
@@ -67,6 +66,8 @@ namespace BraraVel
             this.ClientSize = new Size(1, 1);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "Start_main_form";
+            // set before the handle exists: changing it in Load makes Mono load the form again
+            this.ShowInTaskbar = false;
             this.Text = "Start_main_form";
             this.Load += new EventHandler(this.Start_main_form_Load);
             this.ResumeLayout(false);

@@ -46,6 +46,7 @@ namespace Stand_in_server
             add_account_routes();
             add_member_routes();
             add_trade_routes();
+            add_shift_routes();
         }
 
         public void Start()
@@ -116,12 +117,19 @@ namespace Stand_in_server
             }
         }
 
-        // the query and a k=v&k=v body, as the client writes them (not URL-encoded)
+        // the query and a k=v&k=v body, as the client writes them (not URL-encoded); a multipart
+        // upload's file goes in as "file" (the bytes in Latin-1)
         private static Dictionary<string, string> read_paras(HttpListenerRequest request)
         {
             Dictionary<string, string> paras = new Dictionary<string, string>();
             string text = request.Url.Query.TrimStart('?');
-            if (request.HasEntityBody && !request.ContentType.StartsWith("multipart"))
+            if (request.HasEntityBody && request.ContentType.StartsWith("multipart"))
+            {
+                MemoryStream upload = new MemoryStream();
+                request.InputStream.CopyTo(upload);
+                paras["file"] = Encoding.GetEncoding("ISO-8859-1").GetString(upload.ToArray());
+            }
+            else if (request.HasEntityBody)
             {
                 using (StreamReader reader = new StreamReader(request.InputStream, Encoding.UTF8))
                 {
@@ -167,6 +175,8 @@ namespace Stand_in_server
                 return reply(10001, "用户名或密码错误", null);
             }
             access_token = Guid.NewGuid().ToString("N");
+            // a login opens the cashier's shift
+            shift_start_count = orders.Count;
             Dictionary<string, object> token = new Dictionary<string, object>();
             token["access_token"] = access_token;
             token["storeId"] = "1";

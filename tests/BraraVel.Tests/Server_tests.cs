@@ -56,14 +56,12 @@ namespace BraraVel.Tests
                     Assert.Equal(0, ok["code"]);
                     Assert.Equal("一号店", ((Dictionary<string, object>)ok["data"])["storeName"]);
 
-                    using (Ui_thread ui2 = new Ui_thread(() => new Receiver()))
-                    {
-                        Receiver receiver2 = (Receiver)ui2.form;
-                        send_login(ui2.Run(() => receiver2.Handle), "wrong-pass");
-                        Dictionary<string, object> refused = json(receiver2.wait_for(40964));
-                        Assert.NotEqual(0, refused["code"]);
-                        Assert.Equal("用户名或密码错误", refused["msg"]);
-                    }
+                    // another window of the same thread for the second reply
+                    Receiver receiver2 = ui.Run(() => { Receiver r = new Receiver(); r.Show(); return r; });
+                    send_login(ui.Run(() => receiver2.Handle), "wrong-pass");
+                    Dictionary<string, object> refused = json(receiver2.wait_for(40964));
+                    Assert.NotEqual(0, refused["code"]);
+                    Assert.Equal("用户名或密码错误", refused["msg"]);
                 }
             }
             finally
@@ -78,11 +76,10 @@ namespace BraraVel.Tests
             // nothing listens on this port
             Receiver.settings["server_base_url"] = "http://127.0.0.1:" + Receiver.free_port();
             using (Ui_thread ui = new Ui_thread(() => new Receiver()))
-            using (Ui_thread main = new Ui_thread(() => new Receiver()))
             {
                 Receiver receiver = (Receiver)ui.form;
-                Receiver main_window = (Receiver)main.form;
-                Main_form.global_main_hwnd = main.Run(() => main_window.Handle);
+                Receiver main_window = ui.Run(() => { Receiver r = new Receiver(); r.Show(); return r; });
+                Main_form.global_main_hwnd = ui.Run(() => main_window.Handle);
                 send_login(ui.Run(() => receiver.Handle), "pass12345");
                 Assert.Equal("-999999997", json(main_window.wait_for(41024))["code"]);
             }

@@ -13,6 +13,8 @@ namespace BraraVel.Tests
         private readonly Thread thread;
         private readonly ManualResetEvent shown = new ManualResetEvent(false);
         public Form form;
+        // runs the calls of the test on this thread (its handle lives as long as the thread)
+        private Control invoker;
 
         public Ui_thread(Func<Form> create)
         {
@@ -21,6 +23,8 @@ namespace BraraVel.Tests
             {
                 try
                 {
+                    invoker = new Control();
+                    invoker.CreateControl();
                     form = create();
                     form.Shown += (s, e) => shown.Set();
                 }
@@ -48,18 +52,18 @@ namespace BraraVel.Tests
 
         public T Run<T>(Func<T> f)
         {
-            IAsyncResult r = form.BeginInvoke(f);
+            IAsyncResult r = invoker.BeginInvoke(f);
             if (!r.AsyncWaitHandle.WaitOne(30000))
             {
                 throw new TimeoutException("the window's thread is busy");
             }
-            return (T)form.EndInvoke(r);
+            return (T)invoker.EndInvoke(r);
         }
 
         // for a click that opens a modal dialog: does not wait for it
         public void Post(Action a)
         {
-            form.BeginInvoke(a);
+            invoker.BeginInvoke(a);
         }
 
         public void Dispose()
@@ -68,21 +72,26 @@ namespace BraraVel.Tests
             {
                 foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                 {
-                    if (f != form && f.TopLevel) f.Close();
+                    if (f != form && f.TopLevel && !f.IsDisposed) f.Close();
                 }
                 form.Close();
-                Application.ExitThread();
             };
-            // Mono's loop sees the exit only at its next message: keep waking it
+            // Mono's loop sees its form closed only at its next message: keep waking it
             for (int i = 0; i < 100 && !thread.Join(100); i++)
             {
                 try
                 {
-                    form.BeginInvoke(i == 0 ? close : new Action(() => { }));
+                    invoker.BeginInvoke(i == 0 ? close : new Action(() => { }));
                 }
                 catch (Exception)
                 {
                 }
+            }
+            if (thread.IsAlive)
+            {
+                string open = "";
+                foreach (Form f in Application.OpenForms) open += " " + f.GetType().Name + "/" + f.Visible + "/" + f.Modal;
+                throw new TimeoutException("the window's thread did not end:" + open);
             }
         }
     }

@@ -1,0 +1,147 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using BraraVel.e_pay_form;
+using BraraVel.member;
+using BraraVel.other;
+using BraraVel.trade;
+using Stand_in_server;
+using Xunit;
+
+namespace BraraVel.Tests
+{
+    [Collection("server")]
+    public class Main_window_tests
+    {
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        private static extern int SendMessage(IntPtr hwnd, int msg, int wparam, IntPtr lparam);
+
+        // the program as Program.Main starts it: Start_main_form opens the main window
+        public static Main_form start_program(out Ui_thread ui)
+        {
+            ui = new Ui_thread(() => new Start_main_form());
+            Main_form mf = Drive.dialog<Main_form>(ui);
+            Drive.wait_until(ui, () => mf.is_loging());
+            return mf;
+        }
+
+        private static void log_in(Ui_thread ui, Main_form mf, string password)
+        {
+            Login_form login = Drive.field<Login_form>(mf, "login_form");
+            ui.Post(() =>
+            {
+                Drive.field<TextBox>(login, "user_name_edit").Text = "merchant";
+                Drive.field<TextBox>(login, "user_pwd_edit").Text = password;
+                Drive.click(login, "login_btn_panel_Click");
+            });
+        }
+
+        public static Main_page_form logged_in(Ui_thread ui, Main_form mf)
+        {
+            log_in(ui, mf, "pass12345");
+            Drive.wait_until(ui, () => Drive.field<Main_page_form>(mf, "main_page_form") != null && Drive.field<Main_page_form>(mf, "main_page_form").Visible);
+            return Drive.field<Main_page_form>(mf, "main_page_form");
+        }
+
+        [Fact]
+        public void The_program_starts_on_the_login_page_logs_in_and_switches_pages()
+        {
+            Server server = Drive.start_server();
+            Ui_thread ui = null;
+            try
+            {
+                Main_form mf = start_program(out ui);
+                Login_form login = Drive.field<Login_form>(mf, "login_form");
+                ui.Post(() =>
+                {
+                    Drive.field<TextBox>(login, "user_name_edit").Text = " ";
+                    Drive.click(login, "login_btn_panel_Click");
+                });
+                Assert.Equal("用户名不能为空", Drive.answer_msg_box(ui));
+                log_in(ui, mf, "wrong-pass");
+                Assert.Equal("用户名或密码错误", Drive.answer_msg_box(ui));
+
+                logged_in(ui, mf);
+                Assert.Equal("一号店", ui.Run(() => Drive.field<Label>(mf, "store_name_label").Text));
+
+                ui.Run(() => { Drive.click(mf, "member_header_panel_Click"); return 0; });
+                Drive.wait_until(ui, () => Drive.field<Member_form>(mf, "member_form").Visible && !Drive.field<Main_page_form>(mf, "main_page_form").Visible);
+                ui.Run(() => { Drive.click(mf, "trade_header_panel_Click"); return 0; });
+                Drive.wait_until(ui, () => Drive.field<Trade_data_form>(mf, "trade_data_form").Visible);
+                ui.Run(() => { Drive.click(mf, "set_header_panel_Click"); return 0; });
+                Drive.wait_until(ui, () => Drive.field<Main_set_form>(mf, "main_set_form").hot_key_set_form.Visible);
+
+                // hand-over: the shift closes and the login page is back
+                ui.Post(() => mf.into_hand_over_fun());
+                CF_hand_over_form hand_over = Drive.dialog<CF_hand_over_form>(ui);
+                ui.Post(() => Drive.click(hand_over, "yes_btn_panel_Click"));
+                Drive.wait_until(ui, () => mf.is_loging());
+                Assert.Single(server.handovers);
+            }
+            finally
+            {
+                if (ui != null) ui.Dispose();
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void A_hotkey_opens_its_payment_but_not_while_a_dialog_holds_the_lock()
+        {
+            Server server = Drive.start_server();
+            Ui_thread ui = null;
+            try
+            {
+                Main_form mf = start_program(out ui);
+                Main_page_form page = logged_in(ui, mf);
+                IntPtr hwnd = ui.Run(() =>
+                {
+                    Drive.field<TextBox>(page, "show_pay_edit").Text = "12.5";
+                    Drive.field<TextBox>(page, "real_pay_edit").Text = "12.5";
+                    return mf.Handle;
+                });
+                // the cash hotkey (F4) as Windows sends it: the key code in lParam's high word
+                IntPtr cash_key = (IntPtr)(115 << 16);
+                ui.Post(() => Common_Util.Common_Util.SHOW_MSG("一个对话框"));
+                Drive.dialog<Common_MSG_FORM>(ui);
+                SendMessage(hwnd, 0x0312, 0, cash_key);
+                Assert.Equal("一个对话框", Drive.answer_msg_box(ui));
+                Assert.False(ui.Run(() => Application.OpenForms["Cash_pay_form"] != null));
+
+                new System.Threading.Thread(() => SendMessage(hwnd, 0x0312, 0, cash_key)).Start();
+                Cash_pay_form cash = Drive.dialog<Cash_pay_form>(ui);
+                ui.Run(() => { Drive.click(cash, "close_panel_Click"); return 0; });
+            }
+            finally
+            {
+                if (ui != null) ui.Dispose();
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void A_newer_version_shows_its_details_at_login()
+        {
+            Server server = Drive.start_server();
+            server.new_version_sn = "2.0.1";
+            server.new_version_file = new byte[] { 1, 2, 3 };
+            Ui_thread ui = null;
+            try
+            {
+                ui = new Ui_thread(() => new Start_main_form());
+                Upd_detail_form details = Drive.dialog<Upd_detail_form>(ui);
+                Assert.Equal("2.0.1 更新详情", ui.Run(() =>
+                {
+                    string title = Drive.field<Label>(details, "upd_title_label").Text;
+                    Drive.click(details, "cancle_panel_Click");
+                    return title;
+                }));
+            }
+            finally
+            {
+                if (ui != null) ui.Dispose();
+                server.Stop();
+            }
+        }
+    }
+}
