@@ -108,12 +108,13 @@ namespace Stand_in_server
             return reply(0, "修改成功", null);
         }
 
-        // by memberId; with type "2" the memberId holds a card number or phone
+        // by memberId; with type "2" the memberId holds a card number or phone, with "3" the
+        // member's pay code
         private object member_get(Dictionary<string, string> paras)
         {
             string id = para(paras, "memberId");
-            Member member = para(paras, "type") == "2"
-                ? members.Find(m => m.memberNo == id || m.tel == id)
+            Member member = para(paras, "type") == "2" ? members.Find(m => m.memberNo == id || m.tel == id)
+                : para(paras, "type") == "3" ? members.Find(m => pay_code_of(m) == id)
                 : members.Find(m => m.memberId == id);
             if (member == null)
             {

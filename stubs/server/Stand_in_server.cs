@@ -47,6 +47,7 @@ namespace Stand_in_server
             add_member_routes();
             add_trade_routes();
             add_shift_routes();
+            add_pay_routes();
         }
 
         public void Start()
@@ -87,6 +88,14 @@ namespace Stand_in_server
                 {
                     ctx.Response.ContentType = "application/octet-stream";
                     body = new_version_file;
+                }
+                else if (path.StartsWith(QR_PATH))
+                {
+                    // the QR code's image, or its link opened by a customer's phone
+                    lock (state_lock)
+                    {
+                        body = qr_request(path, ctx.Response);
+                    }
                 }
                 else if (routes.ContainsKey(path))
                 {

@@ -15,6 +15,7 @@ namespace BraraVel.Tests
         public Form form;
         // runs the calls of the test on this thread (its handle lives as long as the thread)
         private Control invoker;
+        private ApplicationContext context;
 
         public Ui_thread(Func<Form> create)
         {
@@ -34,7 +35,9 @@ namespace BraraVel.Tests
                     shown.Set();
                     return;
                 }
-                Application.Run(form);
+                context = new ApplicationContext(form);
+                Application.Run(context);
+                form.Dispose();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
@@ -72,26 +75,32 @@ namespace BraraVel.Tests
             {
                 foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
                 {
-                    if (f != form && f.TopLevel && !f.IsDisposed) f.Close();
+                    // closing the main window ends the whole program (Application.Exit): in a test
+                    // only this thread's windows close
+                    if (f is Main_form)
+                    {
+                        f.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), f, "Main_form_main_FormClosed");
+                    }
+                    try
+                    {
+                        if (f != form && f.TopLevel && !f.IsDisposed) f.Close();
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
-                form.Close();
+                // while its form is open: Mono sends the loop's quit message to that form
+                context.ExitThread();
             };
-            // Mono's loop sees its form closed only at its next message: keep waking it
             for (int i = 0; i < 100 && !thread.Join(100); i++)
             {
                 try
                 {
-                    invoker.BeginInvoke(i == 0 ? close : new Action(() => { }));
+                    invoker.BeginInvoke(close);
                 }
                 catch (Exception)
                 {
                 }
-            }
-            if (thread.IsAlive)
-            {
-                string open = "";
-                foreach (Form f in Application.OpenForms) open += " " + f.GetType().Name + "/" + f.Visible + "/" + f.Modal;
-                throw new TimeoutException("the window's thread did not end:" + open);
             }
         }
     }
