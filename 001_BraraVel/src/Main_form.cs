@@ -53,8 +53,26 @@ namespace BraraVel
                 page.Dock = DockStyle.Fill;
                 host_panel.Controls.Add(page);
             }
+            raise_shown(page);
             page.Show();
             page.BringToFront();
+        }
+
+        // pages shown in the host area that got their Shown event
+        private static readonly HashSet<Form> shown_pages = new HashSet<Form>();
+
+        /// <summary>
+        /// Mono raises Shown only for top-level forms; a hosted page (login, pay, hotkey pages
+        /// make their panels visible in Shown) gets it here, once, right after its Load. Call it
+        /// before the page's first Show.
+        /// </summary>
+        public static void raise_shown(Form page)
+        {
+            if (shown_pages.Add(page))
+            {
+                page.Load += (sender, e) => typeof(Form).GetMethod("OnShown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(page, new object[] { EventArgs.Empty });
+            }
         }
 
         private void select_header(int index)

@@ -27,6 +27,7 @@ namespace BraraVel
             page.FormBorderStyle = FormBorderStyle.None;
             page.Dock = DockStyle.Fill;
             panel.Controls.Add(page);
+            Main_form.raise_shown(page);
             page.Show();
         }
 
