@@ -276,7 +276,11 @@ namespace BraraVel
                 {
                     g.CopyFromScreen(bounds.Location, Point.Empty, bounds.Size);
                 }
-                shot.Save(file_name, ImageFormat.Png);
+                // through a stream: the path is written with backslashes (MONO_IOMAP maps them)
+                using (System.IO.FileStream file = new System.IO.FileStream(file_name, System.IO.FileMode.Create))
+                {
+                    shot.Save(file, ImageFormat.Png);
+                }
             }
             Msg_Info m_info = new Msg_Info();
             m_info.Hwnd = this.Handle;

@@ -145,5 +145,44 @@ namespace BraraVel.Tests
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void Recognition_puts_the_amount_on_the_screen_into_the_pay_page()
+        {
+            Server server = Drive.start_server();
+            Ui_thread ui = null;
+            try
+            {
+                Main_form mf = start_program(out ui);
+                Main_page_form page = logged_in(ui, mf);
+                // an amount drawn on the screen, over everything else
+                ui.Run(() =>
+                {
+                    Form sheet = new Form();
+                    sheet.FormBorderStyle = FormBorderStyle.None;
+                    sheet.BackColor = System.Drawing.Color.White;
+                    sheet.StartPosition = FormStartPosition.Manual;
+                    sheet.Bounds = Screen.PrimaryScreen.Bounds;
+                    sheet.TopMost = true;
+                    Label amount = new Label();
+                    amount.AutoSize = true;
+                    amount.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 48);
+                    amount.Location = new System.Drawing.Point(40, 40);
+                    amount.Text = "88.50";
+                    sheet.Controls.Add(amount);
+                    sheet.Show();
+                    return 0;
+                });
+                System.Threading.Thread.Sleep(1000);
+                ui.Post(() => mf.recog_hot_key_res_fun(120));
+                Drive.wait_until(ui, () => Drive.field<TextBox>(page, "show_pay_edit").Text == "88.50");
+                Assert.Contains("/api/imageClassify/amount", server.requested);
+            }
+            finally
+            {
+                if (ui != null) ui.Dispose();
+                server.Stop();
+            }
+        }
     }
 }
