@@ -428,7 +428,7 @@ namespace BraraVel
 
         public void outer_control_no_edit_focus()
         {
-            user_name_edit.Select(0, -1);
+            user_name_edit.Select(0, 0);
         }
 
         public void outer_control_inner_loc()

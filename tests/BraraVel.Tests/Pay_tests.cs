@@ -105,6 +105,54 @@ namespace BraraVel.Tests
         }
 
         [Fact]
+        public void A_scanned_barcode_pays_the_amount_changed_in_its_dialog()
+        {
+            try
+            {
+                open_pay_page();
+                amounts("20", "20");
+                ui.Post(() => Drive.click(page, "panel28_Click"));
+                Barcode_pay_form barcode = Drive.dialog<Barcode_pay_form>(ui);
+                // the real amount changed in the dialog is what the server charges
+                ui.Post(() => Drive.click(barcode, "upd_btn_panel_Click"));
+                Upd_barcode_pay_amount_form change = Drive.dialog<Upd_barcode_pay_amount_form>(ui);
+                ui.Post(() =>
+                {
+                    Drive.field<TextBox>(change, "new_real_pay_edit").Text = "18.8";
+                    Drive.click(change, "yes_btn_panel_Click");
+                });
+                Drive.wait_until(ui, () => Drive.field<Label>(barcode, "real_pay_label").Text == "18.8");
+                // the scanner types the code and Enter
+                ui.Post(() => Drive.field<TextBox>(barcode, "bar_code_edit").Text = "134567890123456789\r\n");
+                wait_paid();
+                Assert.Equal("条码支付 2000 1880 2", server.orders[0].body + " " + server.orders[0].orderAmount + " " + server.orders[0].amount + " " + server.orders[0].status);
+            }
+            finally
+            {
+                close_all();
+            }
+        }
+
+        [Fact]
+        public void A_face_payment_pays_with_the_code_its_device_types()
+        {
+            try
+            {
+                open_pay_page();
+                amounts("6.6", "6.6");
+                ui.Post(() => Drive.click(page, "face_pay_panel_click"));
+                Face_pay_form face = Drive.dialog<Face_pay_form>(ui);
+                ui.Post(() => Drive.field<TextBox>(face, "bar_code_edit").Text = "284567890123456789\r\n");
+                wait_paid();
+                Assert.Equal("660 2", server.orders[0].amount + " " + server.orders[0].status);
+            }
+            finally
+            {
+                close_all();
+            }
+        }
+
+        [Fact]
         public void A_QR_code_is_shown_and_paid_when_the_customer_opens_it()
         {
             try

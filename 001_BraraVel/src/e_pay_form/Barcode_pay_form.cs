@@ -284,7 +284,7 @@ namespace BraraVel.e_pay_form
         public void force_focus(object send, EventArgs e)
         {
             Activate();
-            bar_code_edit.Select(0, -1);
+            bar_code_edit.Select(0, 0);
             bar_code_edit.Focus();
         }
 

@@ -253,7 +253,7 @@ namespace BraraVel.e_pay_form
         public void force_focus(object send, EventArgs e)
         {
             this.Activate();
-            this.bar_code_edit.Select(0, -1);
+            this.bar_code_edit.Select(0, 0);
             this.bar_code_edit.Focus();
 
         }
@@ -343,7 +343,7 @@ namespace BraraVel.e_pay_form
 
         private void Face_pay_form_Activated(object sender, EventArgs e)
         {
-            this.bar_code_edit.Select(0, -1);
+            this.bar_code_edit.Select(0, 0);
             this.bar_code_edit.Focus();
             Common_Util.Common_Util.LOG(this.bar_code_edit.Focused + ",1");
         }
