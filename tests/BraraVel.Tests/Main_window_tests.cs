@@ -184,5 +184,31 @@ namespace BraraVel.Tests
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void The_levitate_ball_shows_after_login_and_its_long_press_hides_the_main_window()
+        {
+            Server server = Drive.start_server();
+            Receiver.settings["levitate_ball_open"] = 1;
+            Ui_thread ui = null;
+            try
+            {
+                Main_form mf = start_program(out ui);
+                logged_in(ui, mf);
+                levitate_ball.Levitate_ball_form ball = Drive.dialog<levitate_ball.Levitate_ball_form>(ui);
+                ui.Run(() => { ball.long_press_logic(); return 0; });
+                Assert.False(ui.Run(() => mf.Visible));
+                Assert.True(ui.Run(() => ball.Visible));
+                ui.Run(() => { mf.close_levitate_ball(); return 0; });
+                Assert.True(ui.Run(() => ball.IsDisposed));
+                Assert.Equal(0, Receiver.settings["levitate_ball_open"]);
+            }
+            finally
+            {
+                if (ui != null) ui.Dispose();
+                server.Stop();
+                Receiver.settings.Reset();
+            }
+        }
     }
 }
