@@ -262,5 +262,45 @@ namespace BraraVel.Tests
                 close_all();
             }
         }
+
+        private static bool message_box_open()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name == "MessageBoxForm") return true;
+            }
+            return false;
+        }
+
+        [Fact]
+        public void The_day_end_confirmation_runs_its_command_only_when_confirmed()
+        {
+            try
+            {
+                open_pay_page();
+                ui.Post(() => page.day_statistic());
+                CONFIRM_MSG_FORM confirm = Drive.dialog<CONFIRM_MSG_FORM>(ui);
+                ui.Run(() => { Drive.click(confirm, "cancel_btn_panel_Click"); return 0; });
+                Assert.True(ui.Run(() => !confirm.Visible && !message_box_open()));
+
+                ui.Post(() => page.day_statistic());
+                confirm = Drive.dialog<CONFIRM_MSG_FORM>(ui);
+                ui.Post(() => Drive.click(confirm, "yes_btn_panel_Click"));
+                // the pay page's command answers with a message box
+                Drive.wait_until(ui, message_box_open);
+                ui.Run(() =>
+                {
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (f.GetType().Name == "MessageBoxForm") f.Close();
+                    }
+                    return 0;
+                });
+            }
+            finally
+            {
+                close_all();
+            }
+        }
     }
 }
