@@ -210,5 +210,29 @@ namespace BraraVel.Tests
                 Receiver.settings.Reset();
             }
         }
+
+        [Fact]
+        public void A_remembered_password_fills_the_login_page_at_the_next_start()
+        {
+            Server server = Drive.start_server();
+            Ui_thread ui = null;
+            try
+            {
+                Main_form mf = start_program(out ui);
+                ui.Run(() => { Drive.click(Drive.field<Login_form>(mf, "login_form"), "rec_login_panel_Click"); return 0; });
+                logged_in(ui, mf);
+                ui.Dispose();
+
+                mf = start_program(out ui);
+                Login_form login = Drive.field<Login_form>(mf, "login_form");
+                Assert.Equal("merchant pass12345", ui.Run(() => Drive.field<TextBox>(login, "user_name_edit").Text + " " + Drive.field<TextBox>(login, "user_pwd_edit").Text));
+            }
+            finally
+            {
+                if (ui != null) ui.Dispose();
+                server.Stop();
+                Receiver.settings.Reset();
+            }
+        }
     }
 }
