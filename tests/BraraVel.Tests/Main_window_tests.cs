@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using System.Xml;
 using BraraVel.e_pay_form;
 using BraraVel.member;
 using BraraVel.other;
@@ -71,8 +74,10 @@ namespace BraraVel.Tests
                 ui.Run(() => { Drive.click(mf, "set_header_panel_Click"); return 0; });
                 Drive.wait_until(ui, () => Drive.field<Main_set_form>(mf, "main_set_form").hot_key_set_form.Visible);
 
-                // hand-over: the shift closes and the login page is back
-                ui.Post(() => mf.into_hand_over_fun());
+                // hand-over: the shift closes and the login page is back; it is the exit dialog's other button
+                ui.Post(() => Drive.click(mf, "exit_header_panel_Click"));
+                CF_Exit_form exit = Drive.dialog<CF_Exit_form>(ui);
+                ui.Post(() => Drive.click(exit, "cancel_btn_panel_Click"));
                 CF_hand_over_form hand_over = Drive.dialog<CF_hand_over_form>(ui);
                 ui.Post(() => Drive.click(hand_over, "yes_btn_panel_Click"));
                 Drive.wait_until(ui, () => mf.is_loging());
@@ -121,27 +126,78 @@ namespace BraraVel.Tests
             }
         }
 
+        // Child_program in a copy of the test's folder with the update program beside it: the
+        // program's own end ends that process (exit code 0); returns the folder
+        private static string run_child(string mode, Server server)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "child_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../bin"));
+            foreach (string f in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+            {
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
+            }
+            foreach (string f in Directory.GetFiles(bin, "ZalleMex_update.exe*"))
+            {
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
+            }
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "BraraVel.Tests.exe " + mode + " " + server.base_url);
+            psi.WorkingDirectory = dir;
+            psi.UseShellExecute = false;
+            psi.RedirectStandardError = true;
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            System.Text.StringBuilder error = new System.Text.StringBuilder();
+            using (Process p = Process.Start(psi))
+            {
+                p.ErrorDataReceived += (s, e) => error.AppendLine(e.Data);
+                p.BeginErrorReadLine();
+                Assert.True(p.WaitForExit(90000), "the program did not end");
+                Assert.True(p.ExitCode == 0, "the program did not end itself: " + error);
+                return dir;
+            }
+        }
+
         [Fact]
-        public void A_newer_version_shows_its_details_at_login()
+        public void Exit_logs_out_and_ends_the_program()
         {
             Server server = Drive.start_server();
-            server.new_version_sn = "2.0.1";
-            server.new_version_file = new byte[] { 1, 2, 3 };
-            Ui_thread ui = null;
             try
             {
-                ui = new Ui_thread(() => new Start_main_form());
-                Upd_detail_form details = Drive.dialog<Upd_detail_form>(ui);
-                Assert.Equal("2.0.1 更新详情", ui.Run(() =>
-                {
-                    string title = Drive.field<Label>(details, "upd_title_label").Text;
-                    Drive.click(details, "cancle_panel_Click");
-                    return title;
-                }));
+                Directory.Delete(run_child("exit", server), true);
+                Assert.Contains("/api/logout", server.requested);
             }
             finally
             {
-                if (ui != null) ui.Dispose();
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void Confirming_a_newer_version_starts_the_update_program_and_ends_this_one()
+        {
+            Server server = Drive.start_server();
+            server.new_version_sn = "2.0.1";
+            // the new version: any program that starts and ends (this server without arguments)
+            server.new_version_file = File.ReadAllBytes(typeof(Server).Assembly.Location);
+            try
+            {
+                string dir = run_child("update", server);
+                // the update program got the version's link, size and number: it downloaded the new
+                // exe and recorded its version
+                string config_file = Path.Combine(dir, "BraraVel.config");
+                for (int i = 0; i < 120 && !File.ReadAllText(config_file).Contains("<value>2.0.1</value>"); i++)
+                {
+                    System.Threading.Thread.Sleep(500);
+                }
+                XmlDocument config = new XmlDocument();
+                config.Load(config_file);
+                Assert.Equal(server.new_version_file, File.ReadAllBytes(Path.Combine(dir, "BraraVel.exe")));
+                Assert.Equal("2.0.1", config.SelectSingleNode("//setting[@name='version_code']/value").InnerText);
+                Assert.Equal("1", config.SelectSingleNode("//setting[@name='new_version']/value").InnerText);
+                Directory.Delete(dir, true);
+            }
+            finally
+            {
                 server.Stop();
             }
         }
@@ -212,7 +268,7 @@ namespace BraraVel.Tests
         }
 
         [Fact]
-        public void A_remembered_password_fills_the_login_page_at_the_next_start()
+        public void A_remembered_password_fills_the_login_page_at_the_next_start_and_auto_login_logs_in()
         {
             Server server = Drive.start_server();
             Ui_thread ui = null;
@@ -226,6 +282,13 @@ namespace BraraVel.Tests
                 mf = start_program(out ui);
                 Login_form login = Drive.field<Login_form>(mf, "login_form");
                 Assert.Equal("merchant pass12345", ui.Run(() => Drive.field<TextBox>(login, "user_name_edit").Text + " " + Drive.field<TextBox>(login, "user_pwd_edit").Text));
+                ui.Dispose();
+
+                // auto login (no control sets it in this version): the start logs in by itself
+                Receiver.settings["rec_auto"] = 1;
+                ui = new Ui_thread(() => new Start_main_form());
+                mf = Drive.dialog<Main_form>(ui);
+                Drive.wait_until(ui, () => Drive.field<Main_page_form>(mf, "main_page_form") != null && Drive.field<Main_page_form>(mf, "main_page_form").Visible);
             }
             finally
             {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
 using System.Web.Script.Serialization;
-using System.Xml;
 using BraraVel.Common_Util;
 using Stand_in_server;
 using Xunit;
@@ -82,48 +79,6 @@ namespace BraraVel.Tests
                 Main_form.global_main_hwnd = ui.Run(() => main_window.Handle);
                 send_login(ui.Run(() => receiver.Handle), "pass12345");
                 Assert.Equal("-999999997", json(main_window.wait_for(41024))["code"]);
-            }
-        }
-
-        [Fact]
-        public void The_update_program_downloads_the_new_exe_and_records_its_version()
-        {
-            // a copy of the output folder, with both programs and BraraVel.config
-            string bin = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../bin"));
-            string dir = Path.Combine(Path.GetTempPath(), "upd_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            foreach (string f in Directory.GetFiles(bin))
-            {
-                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
-            }
-            // the new version: any program that starts and ends (this server without arguments)
-            byte[] new_exe = File.ReadAllBytes(typeof(Server).Assembly.Location);
-            Server server = new Server(Receiver.free_port(), "merchant", "pass12345", "一号店", "13800000000");
-            server.new_version_sn = "2.0.1";
-            server.new_version_file = new_exe;
-            server.Start();
-            try
-            {
-                string size_mb = (new_exe.Length / 1048576.0).ToString("0.#########", System.Globalization.CultureInfo.InvariantCulture);
-                ProcessStartInfo psi = new ProcessStartInfo("mono", "ZalleMex_update.exe \"" + server.base_url + Server.DOWNLOAD_PATH + "$$" + size_mb + "$$2.0.1\"");
-                psi.WorkingDirectory = dir;
-                psi.UseShellExecute = false;
-                psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-                using (Process p = Process.Start(psi))
-                {
-                    Assert.True(p.WaitForExit(60000), "the update program did not end");
-                    p.WaitForExit();
-                }
-                Assert.Equal(new_exe, File.ReadAllBytes(Path.Combine(dir, "BraraVel.exe")));
-                XmlDocument config = new XmlDocument();
-                config.Load(Path.Combine(dir, "BraraVel.config"));
-                Assert.Equal("2.0.1", config.SelectSingleNode("//setting[@name='version_code']/value").InnerText);
-                Assert.Equal("1", config.SelectSingleNode("//setting[@name='new_version']/value").InnerText);
-            }
-            finally
-            {
-                server.Stop();
-                Directory.Delete(dir, true);
             }
         }
     }

@@ -13,6 +13,22 @@ namespace BraraVel.Properties
             get { return defaultInstance; }
         }
 
+        // Mono saves a user setting that still holds its default as an empty value: each is set
+        // to its own value before a save
+        public Settings()
+        {
+            this.SettingsSaving += (sender, e) =>
+            {
+                foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues)
+                {
+                    if (value.Property.Attributes[typeof(global::System.Configuration.UserScopedSettingAttribute)] != null)
+                    {
+                        value.PropertyValue = value.PropertyValue;
+                    }
+                }
+            };
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         public int rec_login
