@@ -203,6 +203,36 @@ namespace BraraVel.Tests
         }
 
         [Fact]
+        public void The_settings_page_checks_for_an_update()
+        {
+            Server server = Drive.start_server();
+            Ui_thread ui = null;
+            try
+            {
+                Main_form mf = start_program(out ui);
+                logged_in(ui, mf);
+                ui.Run(() => { Drive.click(mf, "set_header_panel_Click"); return 0; });
+                Other_set_form other = ui.Run(() => Drive.field<Main_set_form>(mf, "main_set_form").other_set_form);
+                ui.Post(() => Drive.click(other, "upd_panel_click"));
+                AUTO_CLOSE_MSG_FORM latest = Drive.dialog<AUTO_CLOSE_MSG_FORM>(ui);
+                Assert.Equal("当前版本已是最新版本", ui.Run(() => Drive.field<string>(latest, "show_msg")));
+                ui.Run(() => { latest.common_close(); return 0; });
+
+                server.new_version_sn = "2.0.1";
+                server.new_version_file = new byte[] { 1, 2, 3 };
+                ui.Post(() => Drive.click(other, "upd_panel_click"));
+                Upd_detail_form details = Drive.dialog<Upd_detail_form>(ui);
+                Assert.Equal("2.0.1 更新详情", ui.Run(() => Drive.field<Label>(details, "upd_title_label").Text));
+                ui.Run(() => { Drive.click(details, "cancle_panel_Click"); return 0; });
+            }
+            finally
+            {
+                if (ui != null) ui.Dispose();
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void Recognition_puts_the_amount_on_the_screen_into_the_pay_page()
         {
             Server server = Drive.start_server();
