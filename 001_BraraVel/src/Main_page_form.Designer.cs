@@ -713,7 +713,7 @@ namespace BraraVel
             this.panel14.Name = "panel14";
             this.panel14.Size = new System.Drawing.Size(130, 120);
             this.panel14.TabIndex = 2;
-            this.panel14.Click += new System.EventHandler(this.panel36_Click);
+            this.panel14.Click += new System.EventHandler(this.panel31_Click);
             // 
             // label1
             // 

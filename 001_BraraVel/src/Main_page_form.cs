@@ -845,6 +845,9 @@ namespace BraraVel
                 cpf.StartPosition = FormStartPosition.CenterParent;
                 // ShowDialog blocks here until the payment dialog closes.
                 cpf.ShowDialog();
+                // Mono ignores Close() on the mask while its dialog is modal: gone once the dialog is
+                // closed
+                ats_form.Dispose();
             }
             else if (type == 2)
             {
@@ -866,6 +869,7 @@ namespace BraraVel
                 bpf.should_pay_amount = should_pay_amount;
                 bpf.real_pay_amount = real_pay_amount;
                 bpf.ShowDialog();
+                ats_form.Dispose();
             }
             else if (type == 3)
             {
@@ -888,6 +892,7 @@ namespace BraraVel
                 qrpf.real_pay_amount = real_pay_amount;
                 qrpf.StartPosition = FormStartPosition.CenterParent;
                 qrpf.ShowDialog();
+                ats_form.Dispose();
             }
             else if (type == 4)
             {
@@ -908,6 +913,7 @@ namespace BraraVel
                     mpf.real_pay_amount = real_pay_amount;
                     mpf.StartPosition = FormStartPosition.CenterParent;
                     mpf.ShowDialog();
+                    ats_form.Dispose();
                 }
             }
             else if (type == 5)
@@ -932,6 +938,7 @@ namespace BraraVel
                 kqpf.should_pay_amount = should_pay_amount;
                 kqpf.StartPosition = FormStartPosition.CenterParent;
                 kqpf.ShowDialog();
+                ats_form.Dispose();
             }
             else if (type == 6)
             {
@@ -957,6 +964,7 @@ namespace BraraVel
                 fpf.should_pay_amount = should_pay_amount;
                 fpf.real_pay_amount = real_pay_amount;
                 fpf.ShowDialog();
+                ats_form.Dispose();
             }
 
         }
@@ -1186,12 +1194,13 @@ namespace BraraVel
 
         /// <summary>
         /// Same normalisation rules as show_pay_edit_TextChanged, but without copying to the other
-        /// box and without moving the caret.
+        /// box.
         /// </summary>
         private void real_pay_edit_TextChanged(object sender, EventArgs e)
         {
             if (real_pay_edit.Focused)
             {
+                real_pay_edit.SelectionStart = real_pay_edit.Text.Trim().Length;
                 string x = real_pay_edit.Text.ToString().Trim();
                 x = x.Replace(" ", "");
                 x = Regex.Replace(x, @"[^[\d|\.]]*", "");
@@ -1344,11 +1353,11 @@ namespace BraraVel
         public void show_pay_suc_count_down()
         {
             pssf = new Pay_suc_show_form(main_form, this);
-            pssf.Visible = true;
             // A Form can only be added to another control's Controls after TopLevel is set to
             // false; adding it while still top-level throws. The success view then takes the place
             // of the payment tiles, and show_pay_type_panel brings the tiles back.
             pssf.TopLevel = false;
+            pssf.Visible = true;
             main_panel.Controls.Add(pssf);
             pssf.Location = pay_type_panel.Location;
             pay_type_panel.Visible = false;

@@ -210,12 +210,12 @@ namespace Stand_in_server
             return reply(0, "有新版本", info);
         }
 
-        // Stand_in_server.exe port user_name password store_name mobile [version=SN file=PATH] [orders=JSON]
+        // Stand_in_server.exe port user_name password store_name mobile [version=SN file=PATH] [orders=JSON] [coupons=CODE,CODE]
         public static void Main(string[] args)
         {
             if (args.Length < 5)
             {
-                Console.WriteLine("Stand_in_server.exe port user_name password store_name mobile [version=SN file=PATH] [orders=JSON]");
+                Console.WriteLine("Stand_in_server.exe port user_name password store_name mobile [version=SN file=PATH] [orders=JSON] [coupons=CODE,CODE]");
                 return;
             }
             Server server = new Server(int.Parse(args[0]), args[1], args[2], args[3], args[4]);
@@ -226,6 +226,8 @@ namespace Stand_in_server
                 if (key == "file=") server.new_version_file = File.ReadAllBytes(value);
                 // orders to start with: a JSON array of orders in the shape the payments create
                 if (key == "orders=") server.orders.AddRange(new JavaScriptSerializer().Deserialize<List<Order>>(File.ReadAllText(value)));
+                // coupons it holds, of no member
+                if (key == "coupons=") foreach (string code in value.Split(',')) server.coupons[code] = "";
             }
             server.Start();
             Console.WriteLine("stand-in server on " + server.base_url);

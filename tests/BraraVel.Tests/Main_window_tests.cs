@@ -95,8 +95,6 @@ namespace BraraVel.Tests
         {
             Server server = Drive.start_server();
             Ui_thread ui = null;
-            // a lock left by an earlier payment's success view (the pay page takes it back)
-            for (int i = 0; i < 10; i++) hotkey.HOT_KEY.HOTKEY_UNLOCK();
             try
             {
                 Main_form mf = start_program(out ui);

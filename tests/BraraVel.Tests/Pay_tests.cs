@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Net;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BraraVel.e_pay_form;
 using Stand_in_server;
@@ -42,11 +43,25 @@ namespace BraraVel.Tests
             });
         }
 
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        private static extern int SendMessage(IntPtr hwnd, int msg, int wparam, IntPtr lparam);
+
         // after a payment the success view counts down and the tiles come back
         private void wait_paid()
         {
             Drive.wait_until(ui, () => Application.OpenForms["Pay_suc_show_form"] != null);
             Drive.wait_until(ui, () => Drive.field<Panel>(page, "pay_type_panel").Visible);
+            mask_gone();
+        }
+
+        // the dialog's mask is gone: a click on the main window's header reaches it
+        private void mask_gone()
+        {
+            Drive.wait_until(ui, () => Application.OpenForms["ALL_TRANS_FORM"] == null);
+            X_input.click(ui, Drive.field<Panel>(mf, "set_header_panel"));
+            Drive.wait_until(ui, () => Drive.field<Main_set_form>(mf, "main_set_form").Visible);
+            X_input.click(ui, Drive.field<Panel>(mf, "pay_header_panel"));
+            Drive.wait_until(ui, () => page.Visible);
         }
 
         [Fact]
@@ -72,6 +87,18 @@ namespace BraraVel.Tests
                 ui.Post(() => Drive.click(cash, "yes_btn_Click"));
                 wait_paid();
                 Assert.Equal("现金 1250 2", server.orders[0].body + " " + server.orders[0].amount + " " + server.orders[0].status);
+
+                // typed into 实收, a letter is dropped and the digits keep their order
+                amounts("12", "");
+                X_input.click(ui, Drive.field<TextBox>(page, "real_pay_edit"));
+                X_input.type("1a2");
+                Assert.Equal("12", ui.Run(() => Drive.field<TextBox>(page, "real_pay_edit").Text));
+                // the success view has ended: the cash hotkey (F4) opens its dialog again
+                IntPtr hwnd = ui.Run(() => mf.Handle);
+                new System.Threading.Thread(() => SendMessage(hwnd, 0x0312, 0, (IntPtr)(115 << 16))).Start();
+                cash = Drive.dialog<Cash_pay_form>(ui);
+                ui.Run(() => { Drive.click(cash, "close_panel_Click"); return 0; });
+                mask_gone();
 
                 ui.Run(() => { Drive.click(mf, "trade_header_panel_Click"); return 0; });
                 trade.Trade_data_form trades = Drive.field<trade.Trade_data_form>(mf, "trade_data_form");
@@ -123,7 +150,8 @@ namespace BraraVel.Tests
                 });
                 Drive.wait_until(ui, () => Drive.field<Label>(barcode, "real_pay_label").Text == "18.8");
                 // the scanner types the code and Enter
-                ui.Post(() => Drive.field<TextBox>(barcode, "bar_code_edit").Text = "134567890123456789\r\n");
+                X_input.move_to(ui, barcode);
+                X_input.type("134567890123456789", true);
                 wait_paid();
                 Assert.Equal("条码支付 2000 1880 2", server.orders[0].body + " " + server.orders[0].orderAmount + " " + server.orders[0].amount + " " + server.orders[0].status);
             }
@@ -142,7 +170,8 @@ namespace BraraVel.Tests
                 amounts("6.6", "6.6");
                 ui.Post(() => Drive.click(page, "face_pay_panel_click"));
                 Face_pay_form face = Drive.dialog<Face_pay_form>(ui);
-                ui.Post(() => Drive.field<TextBox>(face, "bar_code_edit").Text = "284567890123456789\r\n");
+                X_input.move_to(ui, face);
+                X_input.type("284567890123456789", true);
                 wait_paid();
                 Assert.Equal("660 2", server.orders[0].amount + " " + server.orders[0].status);
             }
@@ -222,6 +251,7 @@ namespace BraraVel.Tests
                 Assert.Equal("会员余额不足", Drive.answer_msg_box(ui));
                 Assert.Equal(3950, server.members[0].balance);
                 ui.Run(() => { Drive.click(member, "close_panel_Click"); return 0; });
+                mask_gone();
             }
             finally
             {
@@ -236,7 +266,8 @@ namespace BraraVel.Tests
             {
                 open_pay_page();
                 amounts("30", "30");
-                ui.Post(() => Drive.click(page, "panel31_Click"));
+                // a click on the coupon tile's border, beside its labels
+                X_input.click(ui, Drive.field<Panel>(page, "panel14"), new Point(4, 4));
                 KQ_pay_form coupon = Drive.dialog<KQ_pay_form>(ui);
                 ui.Post(() =>
                 {
@@ -256,6 +287,7 @@ namespace BraraVel.Tests
                 });
                 Assert.Equal("卡券不存在或已使用", Drive.answer_msg_box(ui));
                 ui.Run(() => { Drive.click(coupon, "close_panel_Click"); return 0; });
+                mask_gone();
             }
             finally
             {

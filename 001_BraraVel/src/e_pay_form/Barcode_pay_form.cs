@@ -319,6 +319,8 @@ namespace BraraVel.e_pay_form
             uf.outer_bpf = this;
             uf.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             uf.ShowDialog();
+            // Mono raises no Activated here: the scan box gets the keys again
+            force_focus(null, null);
         }
 
         private void upd_btn_panel_Click(object sender, EventArgs e)
@@ -343,11 +345,12 @@ namespace BraraVel.e_pay_form
             lock (scanne_lock_obj)
             {
                 keep_code = false;
-                // A scan is accepted only once the text holds a carriage return and is at least 18
-                // characters after trimming, so 17 digits plus "\r" is still waiting. has_scanned
+                // A scan is accepted only once the text holds a line end ("\r", or the "\n" that
+                // Mono's box holds for Enter) and is at least 18 characters after trimming, so 17
+                // digits plus "\r" is still waiting. has_scanned
                 // then stays set for the life of this form, and any later scan only changes the
                 // prompt.
-                if (test_code.IndexOf('\r') != -1 && test_code.Trim().Length >= 18 && !has_scanned)
+                if (test_code.IndexOfAny(new[] { '\r', '\n' }) != -1 && test_code.Trim().Length >= 18 && !has_scanned)
                 {
                     keep_code = true;
                     has_scanned = true;

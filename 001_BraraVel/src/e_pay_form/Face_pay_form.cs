@@ -287,6 +287,8 @@ namespace BraraVel.e_pay_form
             upd_form.StartPosition = FormStartPosition.CenterParent;
             // This call is modal and blocks until the amount dialog closes.
             upd_form.ShowDialog();
+            // Mono raises no Activated here: the scan box gets the keys again
+            force_focus(null, null);
         }
 
         private void upd_btn_panel_Click(object sender, EventArgs e)
@@ -372,9 +374,9 @@ namespace BraraVel.e_pay_form
             {
 
                 // A scan counts only once the text is at least 18 characters after trimming and
-                // contains a carriage return. The scanner types into the hidden box, so
+                // contains a line end ("\n" under Mono). The scanner types into the hidden box, so
                 // TextChanged fires once per character and shorter text is still being typed.
-                if (rt_string.Trim().Length >= 18 && rt_string.IndexOf('\r') != -1 && !has_scanned)
+                if (rt_string.Trim().Length >= 18 && rt_string.IndexOfAny(new[] { '\r', '\n' }) != -1 && !has_scanned)
                 {
                     need_send = true;
                     // has_scanned is never cleared here, so one window sends at most one pay

@@ -85,6 +85,8 @@ namespace BraraVel.e_pay_form
                     time_label.Text = left_time.ToString();
                     if (left_time <= 0)
                     {
+                        // the view has ended: its hotkey lock is given back
+                        HOT_KEY.HOTKEY_UNLOCK();
                         main_page_form.show_pay_type_panel();
                         this.Close();
                     }
@@ -103,6 +105,7 @@ namespace BraraVel.e_pay_form
         /// </summary>
         private void suc_panel_Click(object sender, EventArgs e)
         {
+            HOT_KEY.HOTKEY_UNLOCK();
             main_page_form.show_pay_type_panel();
             if (this != null && !this.IsDisposed)
             {
