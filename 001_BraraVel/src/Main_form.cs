@@ -296,6 +296,10 @@ namespace BraraVel
         // 识别结果: 显示收款页并填入金额
         private void recog_res_fun(MSG_Lparam lp)
         {
+            // back on the pay page (with its header) before any answer is shown
+            this.Visible = true;
+            this.WindowState = FormWindowState.Normal;
+            show_main_page();
             if (lp.rt_code != 0)
             {
                 return;
@@ -307,9 +311,6 @@ namespace BraraVel
                 Common_Util.Common_Util.SHOW_MSG(rt_bean.msg);
                 return;
             }
-            this.Visible = true;
-            this.WindowState = FormWindowState.Normal;
-            show_main_page();
             main_page_form.outer_set_sp_rp_amount(rt_bean.data.amount);
         }
         #endregion

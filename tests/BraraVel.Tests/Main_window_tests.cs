@@ -16,9 +16,6 @@ namespace BraraVel.Tests
     [Collection("server")]
     public class Main_window_tests
     {
-        [DllImport("user32.dll", EntryPoint = "SendMessage")]
-        private static extern int SendMessage(IntPtr hwnd, int msg, int wparam, IntPtr lparam);
-
         // the program as Program.Main starts it: Start_main_form opens the main window
         public static Main_form start_program(out Ui_thread ui)
         {
@@ -99,21 +96,21 @@ namespace BraraVel.Tests
             {
                 Main_form mf = start_program(out ui);
                 Main_page_form page = logged_in(ui, mf);
-                IntPtr hwnd = ui.Run(() =>
+                ui.Run(() =>
                 {
                     Drive.field<TextBox>(page, "show_pay_edit").Text = "12.5";
                     Drive.field<TextBox>(page, "real_pay_edit").Text = "12.5";
-                    return mf.Handle;
+                    return 0;
                 });
-                // the cash hotkey (F4) as Windows sends it: the key code in lParam's high word
-                IntPtr cash_key = (IntPtr)(115 << 16);
+                // the cash hotkey (F4) pressed on the display
                 ui.Post(() => Common_Util.Common_Util.SHOW_MSG("一个对话框"));
                 Drive.dialog<Common_MSG_FORM>(ui);
-                SendMessage(hwnd, 0x0312, 0, cash_key);
+                X_input.keys("F4");
+                System.Threading.Thread.Sleep(500);
                 Assert.Equal("一个对话框", Drive.answer_msg_box(ui));
                 Assert.False(ui.Run(() => Application.OpenForms["Cash_pay_form"] != null));
 
-                new System.Threading.Thread(() => SendMessage(hwnd, 0x0312, 0, cash_key)).Start();
+                X_input.keys("F4");
                 Cash_pay_form cash = Drive.dialog<Cash_pay_form>(ui);
                 ui.Run(() => { Drive.click(cash, "close_panel_Click"); return 0; });
             }
@@ -258,7 +255,8 @@ namespace BraraVel.Tests
                     return 0;
                 });
                 System.Threading.Thread.Sleep(1000);
-                ui.Post(() => mf.recog_hot_key_res_fun(120));
+                // the recognition hotkey (F9)
+                X_input.keys("F9");
                 Drive.wait_until(ui, () => Drive.field<TextBox>(page, "show_pay_edit").Text == "88.50");
                 Assert.Contains("/api/imageClassify/amount", server.requested);
             }
@@ -280,9 +278,15 @@ namespace BraraVel.Tests
                 Main_form mf = start_program(out ui);
                 logged_in(ui, mf);
                 levitate_ball.Levitate_ball_form ball = Drive.dialog<levitate_ball.Levitate_ball_form>(ui);
-                ui.Run(() => { ball.long_press_logic(); return 0; });
-                Assert.False(ui.Run(() => mf.Visible));
-                Assert.True(ui.Run(() => ball.Visible));
+                // its hotkey (F3) hides the main window; the ball has one window
+                X_input.keys("F3");
+                Drive.wait_until(ui, () => !mf.Visible && ball.Visible);
+                Assert.Equal(1, X_input.windows_named("Levitate_ball_form"));
+                // and again: the empty screen's recognition is refused, the pay page comes back
+                X_input.keys("F3");
+                Assert.Equal("未识别到金额", Drive.answer_msg_box(ui));
+                Assert.True(ui.Run(() => mf.Visible && Drive.field<Panel>(mf, "header_panel").Visible
+                    && Drive.field<Main_page_form>(mf, "main_page_form").Visible));
                 ui.Run(() => { mf.close_levitate_ball(); return 0; });
                 Assert.True(ui.Run(() => ball.IsDisposed));
                 Assert.Equal(0, Receiver.settings["levitate_ball_open"]);

@@ -27,7 +27,37 @@ namespace BraraVel.Tests
         [DllImport("libXtst.so.6")]
         private static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, ulong delay);
 
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11.so.6")]
+        private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out uint count);
+        [DllImport("libX11.so.6")]
+        private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
+        [DllImport("libX11.so.6")]
+        private static extern int XGetWindowAttributes(IntPtr display, IntPtr window, byte[] attributes);
+
         private static readonly IntPtr display = XOpenDisplay(IntPtr.Zero);
+
+        // the windows on screen (mapped children of the root) with this title
+        public static int windows_named(string title)
+        {
+            IntPtr root, parent, children;
+            uint count;
+            int found = 0;
+            XQueryTree(display, XDefaultRootWindow(display), out root, out parent, out children, out count);
+            for (int i = 0; i < count; i++)
+            {
+                IntPtr window = Marshal.ReadIntPtr(children, i * IntPtr.Size), name;
+                // XWindowAttributes.map_state (at byte 92 on 64-bit) is 2 for a viewable window
+                byte[] attributes = new byte[256];
+                if (XFetchName(display, window, out name) != 0 && Marshal.PtrToStringAnsi(name) == title
+                    && XGetWindowAttributes(display, window, attributes) != 0 && BitConverter.ToInt32(attributes, 92) == 2)
+                {
+                    found++;
+                }
+            }
+            return found;
+        }
 
         // the pointer to a point of the control (its centre by default)
         public static void move_to(Ui_thread ui, Control c, Point? at = null)

@@ -53,7 +53,6 @@ namespace BraraVel.levitate_ball
 		private void Levitate_ball_form_Load(object sender, EventArgs e)
 		{
 			BackColor = Color.White;
-			ShowInTaskbar = false;
 			// The window is placed 100 px inside the right edge, at its own height plus 100 from
 			// the top. For example, a 1920-wide screen and a 100x100 form give Left 1720 and Top
 			// 200.
@@ -307,6 +306,8 @@ namespace BraraVel.levitate_ball
 			this.ClientSize = new System.Drawing.Size(100, 100);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
 			this.Name = "Levitate_ball_form";
+			// set before the handle exists: changing it in Load makes Mono make the window again
+			this.ShowInTaskbar = false;
 			this.Text = "Levitate_ball_form";
 			this.TopMost = true;
 			this.Load += new System.EventHandler(this.Levitate_ball_form_Load);
