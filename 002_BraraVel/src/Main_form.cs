@@ -50,8 +50,10 @@ namespace BraraVel
                     upd_config_val("new_version", "1");
                     upd_config_val("version_code", upd_new_version_sn);
                     System.Diagnostics.Process pc =
+                    // Path.Combine: under Mono a backslash would stay in the new process's own path
+                    // (and its user settings would be read from another folder)
                     System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(
-                        Common_Util.Common_Util.Get_root_dir() + @"\BraraVel.exe")
+                        Path.Combine(Common_Util.Common_Util.Get_root_dir(), "BraraVel.exe"))
                         );
                     GLOBAL_EXIT();
                     break;

@@ -1,6 +1,7 @@
 // Stand-in server: the orders that payments create (listed, counted, synced, printed, refunded).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Stand_in_server
 {
@@ -69,7 +70,8 @@ namespace Stand_in_server
             order.orderAmount = required_fen.ToString();
             order.amount = real_fen.ToString();
             order.discountAmount = Math.Max(0, required_fen - real_fen).ToString();
-            order.mchIncome = order.amount;
+            // in yuan: its one reader shows it as it comes
+            order.mchIncome = (real_fen / 100m).ToString("0.00", CultureInfo.InvariantCulture);
             order.body = body;
             order.subject = body;
             order.status = status;

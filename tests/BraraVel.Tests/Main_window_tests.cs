@@ -172,8 +172,13 @@ namespace BraraVel.Tests
         {
             Server server = Drive.start_server();
             server.new_version_sn = "2.0.1";
-            // the new version: any program that starts and ends (this server without arguments)
-            server.new_version_file = File.ReadAllBytes(typeof(Server).Assembly.Location);
+            // the new version: a program that writes the path it was started by
+            System.CodeDom.Compiler.CompilerParameters new_exe = new System.CodeDom.Compiler.CompilerParameters();
+            new_exe.GenerateExecutable = true;
+            new_exe.OutputAssembly = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".exe");
+            new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new_exe,
+                "class P { static void Main() { System.IO.File.WriteAllText(\"restarted_as.txt\", typeof(P).Assembly.Location); } }");
+            server.new_version_file = File.ReadAllBytes(new_exe.OutputAssembly);
             try
             {
                 string dir = run_child("update", server);
@@ -189,6 +194,13 @@ namespace BraraVel.Tests
                 Assert.Equal(server.new_version_file, File.ReadAllBytes(Path.Combine(dir, "BraraVel.exe")));
                 Assert.Equal("2.0.1", config.SelectSingleNode("//setting[@name='version_code']/value").InnerText);
                 Assert.Equal("1", config.SelectSingleNode("//setting[@name='new_version']/value").InnerText);
+                // and started it again by its whole path (its user settings are found by it)
+                string restarted_as = Path.Combine(dir, "restarted_as.txt");
+                for (int i = 0; i < 60 && !File.Exists(restarted_as); i++)
+                {
+                    System.Threading.Thread.Sleep(500);
+                }
+                Assert.Equal(Path.Combine(dir, "BraraVel.exe"), File.ReadAllText(restarted_as));
                 Directory.Delete(dir, true);
             }
             finally

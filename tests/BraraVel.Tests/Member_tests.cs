@@ -20,7 +20,7 @@ namespace BraraVel.Tests
             return names;
         }
 
-        private static void add_member(Ui_thread ui, Member_form page, string name, string phone)
+        private static void add_member(Ui_thread ui, Member_form page, string name, string phone, System.DateTime? birthday = null)
         {
             ui.Run(() =>
             {
@@ -29,6 +29,7 @@ namespace BraraVel.Tests
                 Drive.field<TextBox>(anmf, "member_name_edit").Text = name;
                 Drive.field<TextBox>(anmf, "phone_edit").Text = phone;
                 Drive.field<TextBox>(anmf, "pre_charge_balance_edit").Text = "50";
+                if (birthday != null) Drive.field<DateTimePicker>(anmf, "brith_picker").Value = birthday.Value;
                 Drive.click(anmf, "yes_btn_Click");
                 return 0;
             });
@@ -44,11 +45,13 @@ namespace BraraVel.Tests
                 using (Ui_thread ui = Drive.host_page(mf => new Member_form(mf)))
                 {
                     Member_form page = Drive.page<Member_form>(ui);
-                    add_member(ui, page, "张三", "13900000001");
+                    add_member(ui, page, "张三", "13900000001", new System.DateTime(1990, 5, 1));
                     Drive.wait_until(ui, () => string.Join(",", shown_names(page)) == "张三");
                     add_member(ui, page, "李四", "13900000002");
                     Drive.wait_until(ui, () => string.Join(",", shown_names(page)) == "张三,李四");
                     Assert.Equal(5000, server.members[0].balance);
+                    // the next member's birthday starts at today, not at the one before
+                    Assert.Equal("1990-05-01 " + System.DateTime.Today.ToString("yyyy-MM-dd"), server.members[0].birthday + " " + server.members[1].birthday);
 
                     // search by phone
                     ui.Run(() =>
@@ -59,6 +62,14 @@ namespace BraraVel.Tests
                         return 0;
                     });
                     Drive.wait_until(ui, () => string.Join(",", shown_names(page)) == "李四");
+                    // no match: no row is left
+                    ui.Run(() =>
+                    {
+                        Drive.field<TextBox>(page, "condition_edit").Text = "13000000000";
+                        Drive.click(page, "panel6_Click");
+                        return 0;
+                    });
+                    Drive.wait_until(ui, () => shown_names(page).Count == 0);
 
                     // ten members: two pages of eight
                     for (int i = 3; i <= 10; i++)

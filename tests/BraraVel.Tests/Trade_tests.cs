@@ -203,6 +203,23 @@ namespace BraraVel.Tests
                     });
                     Assert.Equal("退款金额超出可退金额", Drive.answer_msg_box(ui));
                     Assert.Equal("4.00", ui.Run(() => Drive.field<Label>(refund, "left_label").Text));
+
+                    // the rest: the order is refunded in full, and its details say so
+                    ui.Post(() =>
+                    {
+                        Drive.field<TextBox>(refund, "refund_amount_edit").Text = "4";
+                        Drive.click(refund, "yes_btn_Click");
+                    });
+                    Assert.Equal("退款成功", Drive.answer_msg_box(ui));
+                    Drive.wait_until(ui, () => shown(page).Contains("9.00 全额退款") && Drive.field<Panel>(page, "member_panel").Visible);
+                    ui.Run(() => { page.trade_detail_ope_res_fun(row_button(page, "9.00", "【详情】"), null); return 0; });
+                    Member_consume_detail_form detail = Drive.dialog<Member_consume_detail_form>(ui);
+                    Assert.Equal("全额退款 9.00", ui.Run(() =>
+                    {
+                        string s = Drive.field<Label>(detail, "status_label").Text + " " + Drive.field<Label>(detail, "mchIncome_label").Text;
+                        Drive.click(detail, "close_panel_Click");
+                        return s;
+                    }));
                 }
             }
             finally

@@ -168,6 +168,7 @@ namespace BraraVel.member
                 this.Text = "添加会员";
                 member_name_edit.Text = "";
                 phone_edit.Text = "";
+                brith_picker.Value = DateTime.Today;
                 sex_0_flag.BackgroundImage = Resources.circle_check;
                 sex_1_flag.BackgroundImage = Resources.circle_uncheck;
                 Settings.Default.temp_sel_sex = "0";

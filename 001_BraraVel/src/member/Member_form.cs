@@ -665,6 +665,11 @@ namespace BraraVel.member
                     Common_Util.Common_Util.control_view_horizen_scroll_bar_hide(show_data_view, show_header_panel.Width);
 
                 }
+                else
+                {
+                    // no member found: the previous rows go
+                    show_data_view.Controls.Clear();
+                }
             }
             catch (Exception e)
             {

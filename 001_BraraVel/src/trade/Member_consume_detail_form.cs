@@ -57,7 +57,10 @@ namespace BraraVel.trade
             mchIncome_label.Text = trade_info.mchIncome;
             userId_label.Text = trade_info.userId;
             channelUserId_label.Text = trade_info.channelUserId;
-            status_label.Text = Common_Util.Common_Util.get_bean_trade_statu_text(trade_info.status);
+            // the same texts as the list (failed, refunded, part-refunded too)
+            int statu_code;
+            status_label.Text = int.TryParse(trade_info.status, out statu_code) && Trade_data_form.order_stutu_dic.ContainsKey(statu_code)
+                ? Trade_data_form.order_stutu_dic[statu_code] : "";
             payOrderId_label.Text = trade_info.payOrderId;
             productId_label.Text = trade_info.productId;
             productType_label.Text =trade_info.productType ;
