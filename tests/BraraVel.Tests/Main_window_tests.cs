@@ -179,6 +179,7 @@ namespace BraraVel.Tests
             new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new_exe,
                 "class P { static void Main() { System.IO.File.WriteAllText(\"restarted_as.txt\", typeof(P).Assembly.Location); } }");
             server.new_version_file = File.ReadAllBytes(new_exe.OutputAssembly);
+            File.Delete(new_exe.OutputAssembly);
             try
             {
                 string dir = run_child("update", server);
