@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Net;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BraraVel.e_pay_form;
 using Stand_in_server;
@@ -42,9 +41,6 @@ namespace BraraVel.Tests
                 return 0;
             });
         }
-
-        [DllImport("user32.dll", EntryPoint = "SendMessage")]
-        private static extern int SendMessage(IntPtr hwnd, int msg, int wparam, IntPtr lparam);
 
         // after a payment the success view counts down and the tiles come back
         private void wait_paid()
@@ -94,8 +90,7 @@ namespace BraraVel.Tests
                 X_input.type("1a2");
                 Assert.Equal("12", ui.Run(() => Drive.field<TextBox>(page, "real_pay_edit").Text));
                 // the success view has ended: the cash hotkey (F4) opens its dialog again
-                IntPtr hwnd = ui.Run(() => mf.Handle);
-                new System.Threading.Thread(() => SendMessage(hwnd, 0x0312, 0, (IntPtr)(115 << 16))).Start();
+                X_input.keys("F4");
                 cash = Drive.dialog<Cash_pay_form>(ui);
                 ui.Run(() => { Drive.click(cash, "close_panel_Click"); return 0; });
                 mask_gone();

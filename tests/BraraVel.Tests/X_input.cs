@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -91,13 +92,13 @@ namespace BraraVel.Tests
             Thread.Sleep(200);
         }
 
-        // digits, letters and dots as typed, then Enter when asked
+        // digits and letters as typed, then Enter when asked
         public static void type(string text, bool enter = false)
         {
-            System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+            List<string> names = new List<string>();
             foreach (char ch in text)
             {
-                names.Add(ch == '.' ? "period" : ch.ToString());
+                names.Add(ch.ToString());
             }
             if (enter)
             {
