@@ -60,7 +60,7 @@ namespace BraraVel
             if (rec_login == 1)
             {
                 string rec_user_name = Settings.Default.rec_user_name;
-                string rec_user_pwd = Settings.Default.rec_user_pwd;
+                string rec_user_pwd = Common_Util.Common_Util.unprotect_pwd(Settings.Default.rec_user_pwd);
                 user_name_edit.Text = rec_user_name;
                 user_pwd_edit.Text = rec_user_pwd;
             }
@@ -192,7 +192,7 @@ namespace BraraVel
             Settings.Default.rec_user_name = user_name;
             if (Settings.Default.rec_login == 1)
             {
-                Settings.Default.rec_user_pwd = user_pwd;
+                Settings.Default.rec_user_pwd = Common_Util.Common_Util.protect_pwd(user_pwd);
             }
             else
             {

@@ -11,7 +11,7 @@ namespace BraraVel
        private static extern int SendMessage(IntPtr hwnd, int wMsg, int wParam, ref MSG_Lparam lParam);
 
        [DllImport("user32.dll", EntryPoint = "PostMessage")]
-       private static extern bool PostMessage(IntPtr hwnd, int wMsg, int wParam, ref MSG_Lparam lParam);
+       private static extern bool PostMessage(IntPtr hwnd, int wMsg, int wParam, IntPtr lParam);
 
   
        
@@ -24,8 +24,11 @@ namespace BraraVel
 
         public static void Post_MSG(Msg_Info mi)
         {
-            // Queues the message and returns at once; whether queuing succeeded is ignored.
-            PostMessage(mi.Hwnd, mi.MSG_FLAG, mi.W_param, ref mi.L_param);
+            // Queues the message and returns at once; whether queuing succeeded is ignored. The
+            // receiver reads the lParam after this returns: it is copied to memory that stays.
+            IntPtr lp = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MSG_Lparam)));
+            Marshal.StructureToPtr(mi.L_param, lp, false);
+            PostMessage(mi.Hwnd, mi.MSG_FLAG, mi.W_param, lp);
         }
 
         private void InitializeComponent()

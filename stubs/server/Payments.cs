@@ -140,10 +140,12 @@ namespace Stand_in_server
                 return reply(17001, "会员余额不足", null);
             }
             member.balance -= fen;
-            Order order = add_pay_order(paras, "会员卡", "2");
+            // by the member's pay code: pending until its status is asked, as a scanned code is
+            string status = pay_code != "" ? "1" : "2";
+            Order order = add_pay_order(paras, "会员卡", status);
             order.memberId = member.memberId;
             order.memberTel = member.tel;
-            return reply(0, "收款成功", pay_info(order, "2"));
+            return reply(0, "收款成功", pay_info(order, status));
         }
 
         // a member's pay code, as the member's app would show it

@@ -48,14 +48,12 @@ namespace Stand_in_server
         private object recognize_amount(Dictionary<string, string> paras)
         {
             string body = para(paras, "file");
-            int head = body.IndexOf("\r\n\r\n");
-            int end = body.LastIndexOf("\r\n--");
-            if (head < 0 || end <= head)
+            if (body == "")
             {
                 return reply(14001, "没有图片", null);
             }
             string image = Path.GetTempFileName() + ".png";
-            File.WriteAllBytes(image, Encoding.GetEncoding("ISO-8859-1").GetBytes(body.Substring(head + 4, end - head - 4)));
+            File.WriteAllBytes(image, Encoding.GetEncoding("ISO-8859-1").GetBytes(body));
             string text;
             try
             {

@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web.Script.Serialization;
 
@@ -32,6 +33,8 @@ namespace Stand_in_server
         private string access_token;
         // the /api paths asked, in order
         public readonly List<string> requested = new List<string>();
+        // path -> how many of its next requests fail (HTTP 500), as on a network in trouble
+        public readonly Dictionary<string, int> failing = new Dictionary<string, int>();
 
         public Server(int port, string user_name, string password, string store_name, string mobile)
         {
@@ -97,6 +100,11 @@ namespace Stand_in_server
                         body = qr_request(path, ctx.Response);
                     }
                 }
+                else if (failing.ContainsKey(path) && failing[path]-- > 0)
+                {
+                    ctx.Response.StatusCode = 500;
+                    body = new byte[0];
+                }
                 else if (routes.ContainsKey(path))
                 {
                     Dictionary<string, string> paras = read_paras(ctx.Request);
@@ -126,8 +134,8 @@ namespace Stand_in_server
             }
         }
 
-        // the query and a k=v&k=v body, as the client writes them (not URL-encoded); a multipart
-        // upload's file goes in as "file" (the bytes in Latin-1)
+        // the query and a URL-encoded k=v&k=v body; each part of a multipart upload by its name,
+        // its file as "file" (the bytes in Latin-1)
         private static Dictionary<string, string> read_paras(HttpListenerRequest request)
         {
             Dictionary<string, string> paras = new Dictionary<string, string>();
@@ -136,7 +144,18 @@ namespace Stand_in_server
             {
                 MemoryStream upload = new MemoryStream();
                 request.InputStream.CopyTo(upload);
-                paras["file"] = Encoding.GetEncoding("ISO-8859-1").GetString(upload.ToArray());
+                Encoding latin1 = Encoding.GetEncoding("ISO-8859-1");
+                string boundary = "\r\n--" + request.ContentType.Substring(request.ContentType.IndexOf("boundary=") + 9);
+                foreach (string part in latin1.GetString(upload.ToArray()).Split(new[] { boundary }, StringSplitOptions.None))
+                {
+                    int head = part.IndexOf("\r\n\r\n");
+                    Match name = Regex.Match(head < 0 ? "" : part.Substring(0, head), "name=\"([^\"]*)\"(;filename=)?");
+                    if (name.Success)
+                    {
+                        string value = part.Substring(head + 4);
+                        paras[name.Groups[2].Success ? "file" : name.Groups[1].Value] = name.Groups[2].Success ? value : Encoding.UTF8.GetString(latin1.GetBytes(value));
+                    }
+                }
             }
             else if (request.HasEntityBody)
             {
@@ -150,7 +169,7 @@ namespace Stand_in_server
                 int eq = pair.IndexOf('=');
                 if (eq > 0)
                 {
-                    paras[pair.Substring(0, eq)] = pair.Substring(eq + 1);
+                    paras[pair.Substring(0, eq)] = WebUtility.UrlDecode(pair.Substring(eq + 1));
                 }
             }
             return paras;

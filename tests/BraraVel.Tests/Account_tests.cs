@@ -57,8 +57,8 @@ namespace BraraVel.Tests
                     ui.Post(() =>
                     {
                         Drive.field<TextBox>(form, "old_pwd_edit").Text = "wrong-pass";
-                        Drive.field<TextBox>(form, "new_pwd_edit").Text = "newpass678";
-                        Drive.field<TextBox>(form, "cf_new_pwd_edit").Text = "newpass678";
+                        Drive.field<TextBox>(form, "new_pwd_edit").Text = "new+pass&78";
+                        Drive.field<TextBox>(form, "cf_new_pwd_edit").Text = "new+pass&78";
                         Drive.click(form, "yes_panel_Click");
                     });
                     Assert.Equal("原密码错误", Drive.answer_msg_box(ui));
@@ -70,8 +70,11 @@ namespace BraraVel.Tests
                     });
                     Assert.Equal("密码修改成功", Drive.answer_msg_box(ui));
                 }
+                // as typed, & and + too; kept on disk only encrypted
+                Assert.Equal("new+pass&78", server.password);
+                Assert.DoesNotContain("pass&78", (string)Receiver.settings["rec_user_pwd"]);
                 Assert.NotEqual(0, login_code("pass12345"));
-                Assert.Equal(0, login_code("newpass678"));
+                Assert.Equal(0, login_code("new+pass&78"));
             }
             finally
             {
@@ -124,6 +127,7 @@ namespace BraraVel.Tests
                     });
                     Drive.wait_until(ui, () => form.IsDisposed);
                     Assert.Equal("found1234", server.password);
+                    Assert.DoesNotContain("found1234", (string)Receiver.settings["rec_user_pwd"]);
                 }
             }
             finally

@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.Drawing;
 using BraraVel.Common_Util;
+using CNN_LENET.Common;
 using Xunit;
 using CU = BraraVel.Common_Util.Common_Util;
 
@@ -17,6 +20,50 @@ namespace BraraVel.Tests
             Assert.False(CU.check_min_amount("0.009"));
             Assert.False(CU.check_min_amount("0"));
             Assert.False(CU.check_min_amount("1,5"));
+            // page numbers
+            Assert.True(CU.check_int("12"));
+            Assert.False(CU.check_int("a1"));
+        }
+
+        public class Bean_with_a_read_only_property
+        {
+            public string kind { get { return "fixed"; } }
+            public int code { get; set; }
+        }
+
+        [Fact]
+        public void A_reply_fills_the_properties_its_bean_can_take()
+        {
+            Bean_with_a_read_only_property bean = new Bean_with_a_read_only_property();
+            Assert.Equal(0, CU.PARSE_JSON_OBJ("{\"code\":7}", bean));
+            Assert.Equal(7, bean.code);
+        }
+
+        // a 4 px wide black image, white on the rows given
+        private static Bitmap white_rows(int height, params int[] rows)
+        {
+            Bitmap bmp = new Bitmap(4, height);
+            foreach (int row in rows)
+            {
+                for (int x = 0; x < 4; x++) bmp.SetPixel(x, row, Color.White);
+            }
+            return bmp;
+        }
+
+        [Fact]
+        public void The_text_band_is_the_tallest_run_of_white_rows()
+        {
+            Dictionary<int, int> band = new Dictionary<int, int>();
+            // two short runs with a taller gap between them
+            Util.two_value_bmp_horizen_projection(white_rows(40, 0, 1, 2, 33, 34, 35, 36), band);
+            Assert.Equal("33 37", band[0] + " " + band[1]);
+            // a run of one row at the bottom
+            Util.two_value_bmp_horizen_projection(white_rows(10, 9), band);
+            Assert.Equal("9 10", band[0] + " " + band[1]);
+            // none: the whole image, which is then scaled as a short band
+            Util.two_value_bmp_horizen_projection(white_rows(10), band);
+            Assert.Equal("0 10", band[0] + " " + band[1]);
+            Assert.EndsWith(".png", Util.IMAGE_TWO_VAL_OPERATION(white_rows(10)));
         }
 
         [Fact]

@@ -322,6 +322,8 @@ namespace BraraVel.Tests
                 ui.Run(() => { Drive.click(Drive.field<Login_form>(mf, "login_form"), "rec_login_panel_Click"); return 0; });
                 logged_in(ui, mf);
                 ui.Dispose();
+                // the settings file holds it encrypted
+                Assert.DoesNotContain("pass12345", (string)Receiver.settings["rec_user_pwd"]);
 
                 mf = start_program(out ui);
                 Login_form login = Drive.field<Login_form>(mf, "login_form");

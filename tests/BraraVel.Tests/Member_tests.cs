@@ -83,8 +83,11 @@ namespace BraraVel.Tests
                         return 0;
                     });
                     Drive.wait_until(ui, () => shown_names(page).Count == 8 && Drive.field<Label>(page, "sum_page_show_label").Text == "2 页");
+                    Control first_page_row = ui.Run(() => Drive.field<Panel>(page, "show_data_view").Controls[0]);
                     ui.Run(() => { Drive.click(page, "next_panel_Click"); return 0; });
                     Drive.wait_until(ui, () => string.Join(",", shown_names(page)) == "会员9,会员10");
+                    // the rows of the page before are gone for good
+                    Assert.True(ui.Run(() => first_page_row.IsDisposed));
                 }
             }
             finally

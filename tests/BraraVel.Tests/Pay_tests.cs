@@ -144,9 +144,11 @@ namespace BraraVel.Tests
                     Drive.click(change, "yes_btn_panel_Click");
                 });
                 Drive.wait_until(ui, () => Drive.field<Label>(barcode, "real_pay_label").Text == "18.8");
-                // the scanner types the code and Enter
+                // the scanner types the code and Enter; the first status asked fails, and is asked again
+                server.failing["/api/memberPay/queryStatus"] = 1;
                 X_input.move_to(ui, barcode);
                 X_input.type("134567890123456789", true);
+                Assert.Equal("检测网络异常", Drive.answer_msg_box(ui));
                 wait_paid();
                 Assert.Equal("条码支付 2000 1880 2", server.orders[0].body + " " + server.orders[0].orderAmount + " " + server.orders[0].amount + " " + server.orders[0].status);
             }
@@ -165,8 +167,10 @@ namespace BraraVel.Tests
                 amounts("6.6", "6.6");
                 ui.Post(() => Drive.click(page, "face_pay_panel_click"));
                 Face_pay_form face = Drive.dialog<Face_pay_form>(ui);
+                server.failing["/api/memberPay/queryStatus"] = 1;
                 X_input.move_to(ui, face);
                 X_input.type("284567890123456789", true);
+                Assert.Equal("检测网络异常", Drive.answer_msg_box(ui));
                 wait_paid();
                 Assert.Equal("660 2", server.orders[0].amount + " " + server.orders[0].status);
             }
@@ -188,8 +192,10 @@ namespace BraraVel.Tests
                 Drive.wait_until(ui, () => Drive.field<Panel>(qr, "qr_img_panel").BackgroundImage != null);
                 Assert.True(ui.Run(() => Drive.field<Panel>(qr, "qr_img_panel").BackgroundImage.Width > 50));
                 Assert.Equal("1", server.orders[0].status);
-                // the customer's phone opens the code's link
+                // the customer's phone opens the code's link; the first status asked fails
+                server.failing["/api/memberPay/queryStatus"] = 1;
                 new WebClient().DownloadString(server.base_url + Server.QR_PATH + "pay/" + server.orders[0].tradeOrderId);
+                Assert.Equal("检测网络异常", Drive.answer_msg_box(ui));
                 wait_paid();
                 Assert.Equal("二维码支付 990 2", server.orders[0].body + " " + server.orders[0].amount + " " + server.orders[0].status);
             }
@@ -231,6 +237,22 @@ namespace BraraVel.Tests
                 Assert.Equal(3950, server.members[0].balance);
                 Assert.Equal("1250 1050", server.orders[0].orderAmount + " " + server.orders[0].amount);
 
+                // by the member's pay code: pending until its status is asked
+                amounts("5", "5");
+                ui.Post(() => Drive.click(page, "panel30_Click"));
+                member = Drive.dialog<Member_pay_form>(ui);
+                ui.Run(() =>
+                {
+                    Drive.click(member, "m_code_pay_panel_Click");
+                    Drive.field<TextBox>(member, "card_or_code_edit").Text = Server.pay_code_of(server.members[0]);
+                    Drive.click(member, "yes_btn_panel_Click");
+                    return 0;
+                });
+                Drive.wait_until(ui, () => Drive.field<Label>(member, "m_name_label").Text == "王五");
+                ui.Post(() => Drive.click(member, "yes_btn_panel_Click"));
+                wait_paid();
+                Assert.Equal("500 2", server.orders[0].amount + " " + server.orders[0].status);
+
                 amounts("40", "40");
                 ui.Post(() => Drive.click(page, "panel30_Click"));
                 member = Drive.dialog<Member_pay_form>(ui);
@@ -244,7 +266,7 @@ namespace BraraVel.Tests
                 Drive.wait_until(ui, () => Drive.field<Label>(member, "m_name_label").Text == "王五");
                 ui.Post(() => Drive.click(member, "yes_btn_panel_Click"));
                 Assert.Equal("会员余额不足", Drive.answer_msg_box(ui));
-                Assert.Equal(3950, server.members[0].balance);
+                Assert.Equal(3450, server.members[0].balance);
                 ui.Run(() => { Drive.click(member, "close_panel_Click"); return 0; });
                 mask_gone();
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Web.Script.Serialization;
 using BraraVel.Common_Util;
 using Stand_in_server;
@@ -15,8 +16,13 @@ namespace BraraVel.Tests
             return new JavaScriptSerializer().Deserialize<Dictionary<string, object>>(lp.rt_json);
         }
 
-        // a login request as Login_form builds it
         internal static void send_login(IntPtr hwnd, string password)
+        {
+            login_request(hwnd, password).SEND_URL();
+        }
+
+        // a login request as Login_form builds it
+        private static Common_Thread login_request(IntPtr hwnd, string password)
         {
             Common_Thread hp = new Common_Thread();
             Dictionary<String, String> para_map = new Dictionary<string, string>();
@@ -33,7 +39,12 @@ namespace BraraVel.Tests
             hp.Url = "https://pay-gateway.example/api/auth";
             hp.Para_map = para_map;
             hp.M_info = m_info;
-            hp.SEND_URL();
+            return hp;
+        }
+
+        private static Receiver another(Ui_thread ui)
+        {
+            return ui.Run(() => { Receiver r = new Receiver(); r.Show(); return r; });
         }
 
         [Fact]
@@ -68,17 +79,63 @@ namespace BraraVel.Tests
         }
 
         [Fact]
-        public void A_request_that_gets_no_answer_goes_to_the_main_window_as_41024()
+        public void A_failed_request_goes_to_the_main_window_as_41024_and_to_its_own_window()
         {
+            Server server = new Server(Receiver.free_port(), "merchant", "pass12345", "一号店", "13800000000");
+            server.Start();
             // nothing listens on this port
             Receiver.settings["server_base_url"] = "http://127.0.0.1:" + Receiver.free_port();
             using (Ui_thread ui = new Ui_thread(() => new Receiver()))
             {
                 Receiver receiver = (Receiver)ui.form;
-                Receiver main_window = ui.Run(() => { Receiver r = new Receiver(); r.Show(); return r; });
+                Receiver main_window = another(ui);
                 Main_form.global_main_hwnd = ui.Run(() => main_window.Handle);
                 send_login(ui.Run(() => receiver.Handle), "pass12345");
                 Assert.Equal("-999999997", json(main_window.wait_for(41024))["code"]);
+                Assert.Equal(-1, receiver.wait_for(40964).rt_code);
+
+                // an image asked for, and the reply is none
+                Receiver.settings["server_base_url"] = server.base_url;
+                Receiver receiver2 = another(ui), main_window2 = another(ui);
+                Main_form.global_main_hwnd = ui.Run(() => main_window2.Handle);
+                Common_Thread image = login_request(ui.Run(() => receiver2.Handle), "pass12345");
+                image.M_info.L_param.for_object = true;
+                image.SEND_URL();
+                Assert.Equal("-999999996", json(main_window2.wait_for(41024))["code"]);
+                Assert.Equal(-1, receiver2.wait_for(40964).rt_code);
+            }
+            server.Stop();
+        }
+
+        [Fact]
+        public void Parameters_reach_the_server_as_typed_by_GET_and_beside_a_file()
+        {
+            Server server = new Server(Receiver.free_port(), "merchant", "a&b=c+d 1", "一号店", "13800000000");
+            server.Start();
+            Receiver.settings["server_base_url"] = server.base_url;
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "a file");
+            try
+            {
+                using (Ui_thread ui = new Ui_thread(() => new Receiver()))
+                {
+                    Receiver receiver = (Receiver)ui.form, receiver2 = another(ui);
+                    Common_Thread get = login_request(ui.Run(() => receiver.Handle), "a&b=c+d 1");
+                    get.method_type = METHOD_TYPE.GET;
+                    get.SEND_URL();
+                    Assert.Equal(0, json(receiver.wait_for(40964))["code"]);
+
+                    Common_Thread upload = login_request(ui.Run(() => receiver2.Handle), "a&b=c+d 1");
+                    upload.M_info.with_byte_para = true;
+                    upload.byte_para_file_name = file;
+                    upload.SEND_URL();
+                    Assert.Equal(0, json(receiver2.wait_for(40964))["code"]);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+                server.Stop();
             }
         }
     }

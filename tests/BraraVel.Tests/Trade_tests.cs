@@ -72,8 +72,11 @@ namespace BraraVel.Tests
                     Drive.wait_until(ui, () => rows(page).Controls.Count == 8);
                     Assert.StartsWith("12.50 处理中,9.00 成功", ui.Run(() => shown(page)));
                     Assert.Equal("2 页", ui.Run(() => Drive.field<Label>(page, "sum_page_show_label").Text));
+                    Control first_page_row = ui.Run(() => rows(page).Controls[0]);
                     ui.Run(() => { Drive.click(page, "next_panel_Click"); return 0; });
                     Drive.wait_until(ui, () => shown(page) == "2.00 成功,1.00 成功");
+                    // the rows of the page before are gone for good
+                    Assert.True(ui.Run(() => first_page_row.IsDisposed));
 
                     // status 处理中
                     ui.Run(() =>
@@ -164,6 +167,8 @@ namespace BraraVel.Tests
         public void A_refund_up_to_what_is_left_changes_the_order_and_more_is_refused()
         {
             Server server = start_with_orders();
+            // of the 9.00 order 8.50 was paid: what can be refunded
+            server.orders[1].amount = "850";
             try
             {
                 using (Ui_thread ui = open_trade_page())
@@ -177,7 +182,7 @@ namespace BraraVel.Tests
                     });
                     ui.Post(() =>
                     {
-                        Drive.field<TextBox>(refund, "refund_amount_edit").Text = "9.01";
+                        Drive.field<TextBox>(refund, "refund_amount_edit").Text = "8.51";
                         Drive.click(refund, "yes_btn_Click");
                     });
                     Assert.Equal("退款金额超出可退金额", Drive.answer_msg_box(ui));
@@ -194,20 +199,20 @@ namespace BraraVel.Tests
                     Assert.Equal("500", server.orders[1].refundTotalAmount);
                     Assert.Equal("4", server.orders[1].status);
 
-                    // what is left now is 4.00
+                    // what is left now is 3.50
                     ui.Post(() =>
                     {
                         page.trade_refund_ope_res_fun(row_button(page, "9.00", "【退款】"), null);
-                        Drive.field<TextBox>(refund, "refund_amount_edit").Text = "4.5";
+                        Drive.field<TextBox>(refund, "refund_amount_edit").Text = "4";
                         Drive.click(refund, "yes_btn_Click");
                     });
                     Assert.Equal("退款金额超出可退金额", Drive.answer_msg_box(ui));
-                    Assert.Equal("4.00", ui.Run(() => Drive.field<Label>(refund, "left_label").Text));
+                    Assert.Equal("3.50", ui.Run(() => Drive.field<Label>(refund, "left_label").Text));
 
                     // the rest: the order is refunded in full, and its details say so
                     ui.Post(() =>
                     {
-                        Drive.field<TextBox>(refund, "refund_amount_edit").Text = "4";
+                        Drive.field<TextBox>(refund, "refund_amount_edit").Text = "3.5";
                         Drive.click(refund, "yes_btn_Click");
                     });
                     Assert.Equal("退款成功", Drive.answer_msg_box(ui));

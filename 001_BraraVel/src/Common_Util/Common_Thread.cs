@@ -67,7 +67,7 @@ namespace BraraVel.Common_Util
             Common_Util.NET_STATU net_statu = Common_Util.NET_STATU.NET_OK;
             bool check_url = Common_Util.CHECK_URL_CONNECT(out net_statu);
             // When the network is down, a 41024 message with code -999999999 goes to the main
-            // window. No thread starts, and M_info itself is never sent.
+            // window. No thread starts; M_info then goes to its own window with rt_code -1.
             if (!check_url)
             {
                 Msg_Info m_info = new Msg_Info();
@@ -75,6 +75,10 @@ namespace BraraVel.Common_Util
                 m_info.L_param.rt_json = "{\"code\":\"-999999999\",\"msg\":\"检测网络已断开\"}";
                 m_info.MSG_FLAG = 41024;
                 BraraVel.MSG_Form.Send_MSG(m_info);
+                // the requester hears of it too, under its own flag
+                M_info.L_param.rt_code = -1;
+                M_info.L_param.rt_json = m_info.L_param.rt_json;
+                BraraVel.MSG_Form.Send_MSG(M_info);
                 return;
             }
             // Loading stays on only when the caller asked for it and the status is NET_WAKE.
@@ -155,8 +159,8 @@ namespace BraraVel.Common_Util
             try
             {
                 String http_data = url;
-                // Keys and values are joined as given, in dictionary order. For example, {a:1,
-                // b:2} turns url into url?a=1&b=2.
+                // Keys and URL-encoded values are joined in dictionary order. For example, {a:1,
+                // b:"x&y"} turns url into url?a=1&b=x%26y.
                 if (method_type == METHOD_TYPE.GET && para_map.Count > 0)
                 {
                     bool is_first = true;
@@ -168,11 +172,11 @@ namespace BraraVel.Common_Util
                         if (is_first)
                         {
                             is_first = false;
-                            http_data = http_data + "?" + key + "=" + value;
+                            http_data = http_data + "?" + key + "=" + WebUtility.UrlEncode(value);
                         }
                         else
                         {
-                            http_data = http_data + "&" + key + "=" + value;
+                            http_data = http_data + "&" + key + "=" + WebUtility.UrlEncode(value);
                         }
                     }
                     url = http_data;
@@ -232,8 +236,9 @@ namespace BraraVel.Common_Util
                 }
                 StringBuilder b = new StringBuilder();
                 // The POST body uses the same key=value&key=value form as the GET query, UTF-8
-                // encoded. ContentLength is set to the byte count, not the character count.
-                if (para_map.Count > 0 && method_type == METHOD_TYPE.POST)
+                // encoded. ContentLength is set to the byte count, not the character count. With a
+                // file, the parameters go in its multipart body instead.
+                if (para_map.Count > 0 && method_type == METHOD_TYPE.POST && !m_info.with_byte_para)
                 {
                     bool is_first = true;
                     foreach (KeyValuePair<String, String> entry in para_map)
@@ -243,11 +248,11 @@ namespace BraraVel.Common_Util
                         if (is_first)
                         {
                             is_first = false;
-                            b.Append(key + "=" + value);
+                            b.Append(key + "=" + WebUtility.UrlEncode(value));
                         }
                         else
                         {
-                            b.Append("&" + key + "=" + value);
+                            b.Append("&" + key + "=" + WebUtility.UrlEncode(value));
                         }
                     }
                     // True once at least one entry was appended, so an empty map writes no body.
@@ -280,6 +285,12 @@ namespace BraraVel.Common_Util
                     byte[] head_byte = Encoding.UTF8.GetBytes(head_str);
 
                     postStream = request.GetRequestStream();//创建请求流
+                    // each parameter is a part of its own, before the file
+                    foreach (KeyValuePair<String, String> entry in para_map)
+                    {
+                        byte[] field_byte = Encoding.UTF8.GetBytes("\r\n--" + start_boundary + "\r\nContent-Disposition:form-data;name=\"" + entry.Key + "\"\r\n\r\n" + entry.Value);
+                        postStream.Write(field_byte, 0, field_byte.Length);
+                    }
                     postStream.Write(start_boundary_byte, 0, start_boundary_byte.Length);//开始分段 
                     postStream.Write(head_byte, 0, head_byte.Length); //文件头
 
@@ -326,7 +337,11 @@ namespace BraraVel.Common_Util
                 // Otherwise the whole body is read as text.
                 if (m_info.L_param.for_object)
                 {
-                    Image i = Image.FromStream(responseStream);
+                    // the Image reads its stream as long as it lives: a copy of its own, not the
+                    // response that is closed below
+                    MemoryStream image_stream = new MemoryStream();
+                    responseStream.CopyTo(image_stream);
+                    Image i = Image.FromStream(image_stream);
                     m_info.L_param.rt_object = i;
                 }
                 else
@@ -363,10 +378,14 @@ namespace BraraVel.Common_Util
                 }
                 MSG_Form.Send_MSG(m_info);
             }
-            catch (WebException webEx)
+            catch (Exception ex)
             {
-                // Only WebException is handled. On failure the caller's own flag is replaced by
-                // 41024, and the message is sent to the main window.
+                // Any failure: the caller's own flag is replaced by 41024, and the message is sent
+                // to the main window; then the caller's own window gets it under its own flag.
+                // Anything but a WebException takes the last branch (-999999996).
+                WebException webEx = ex as WebException;
+                IntPtr req_hwnd = m_info.Hwnd;
+                int req_flag = m_info.MSG_FLAG;
                 if (m_info != null)
                 {
                     m_info.Hwnd = Main_form.global_main_hwnd;
@@ -430,6 +449,9 @@ namespace BraraVel.Common_Util
                     }
                     MSG_Form.Send_MSG(m_info);
                 }
+                m_info.Hwnd = req_hwnd;
+                m_info.MSG_FLAG = req_flag;
+                MSG_Form.Send_MSG(m_info);
             }
             finally
             {

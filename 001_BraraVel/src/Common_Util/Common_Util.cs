@@ -15,6 +15,7 @@ using System.Net.NetworkInformation;
 using System.Web;
 using System.CodeDom.Compiler;
 using System.Security.Cryptography;
+using System.Text;
 
 
 
@@ -25,7 +26,7 @@ namespace BraraVel.Common_Util
         //常用于随机产生字符串
         static string[] ran_src = { "a", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k", "l", "m", "n", "o", "q", "q", "r", "s", "t", "u", "v", "w", "x", "y", "z", "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" };
         //检查整数正则表达式
-        public static Regex check_int_reg = new Regex(@"\d+");
+        public static Regex check_int_reg = new Regex(@"^\d+$");
         //检查浮点数正则表达式
         public static Regex float_reg = new Regex(@"^\d+(\.\d+)?$");
 
@@ -160,8 +161,9 @@ namespace BraraVel.Common_Util
                         get_val = get_mt.Invoke(obj_des, null);
                     }
                     // Null values are skipped, leaving rt_obj's existing value in place.
-                    // Value-type properties are never null and are always copied.
-                    if (get_val != null)
+                    // Value-type properties are never null and are always copied. A property
+                    // with no setter is left as it is.
+                    if (get_val != null && set_mt != null)
                     {
                         set_mt.Invoke(rt_obj, new Object[]{get_val});
                     }
@@ -325,6 +327,25 @@ namespace BraraVel.Common_Util
         }
 
 
+        //记住的密码: 以当前用户的 DPAPI 加密后保存
+        public static String protect_pwd(String pwd)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(pwd), null, DataProtectionScope.CurrentUser));
+        }
+
+        //读出记住的密码; 加密以前保存的照原样读出
+        public static String unprotect_pwd(String saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return saved;
+            }
+        }
+
         //检查字符串是否为空
         public static Boolean CHECK_EMPTY(String inp)
         {
@@ -406,8 +427,7 @@ namespace BraraVel.Common_Util
         //检查整数
         public static Boolean check_int(String s)
         {
-            // The pattern is not anchored, so any string containing at least one digit matches,
-            // e.g. "a1". Null input throws.
+            // Only digits, from start to end: "12" matches, "a1" does not. Null input throws.
             if (check_int_reg.IsMatch(s))
             {
                 return true;

@@ -140,7 +140,8 @@ namespace BraraVel.e_pay_form
                  * ***/
                 case 40981:
                     // Reply to a status poll. Status 1 starts another poll thread, so polling goes
-                    // on, one second apart, for as long as the service keeps answering 1.
+                    // on, one second apart, for as long as the service keeps answering 1; a failed
+                    // request is asked again too. Any other status ends the payment.
                     msg = (MSG_Lparam) m.GetLParam(typeof (MSG_Lparam));
                     if (msg.rt_code == 0)
                     {
@@ -164,6 +165,15 @@ namespace BraraVel.e_pay_form
                             {
                                 Order_statu_poll_check();
                             }
+                            else
+                            {
+                                Common_Util.Common_Util.SHOW_MSG(coss.msg);
+                                if (outer_ats != null)
+                                {
+                                    outer_ats.Close();
+                                }
+                                Close();
+                            }
                         }
                             //交易状态查询失败
                         else
@@ -175,6 +185,10 @@ namespace BraraVel.e_pay_form
                             }
                             Close();
                         }
+                    }
+                    else
+                    {
+                        Order_statu_poll_check();
                     }
                     return;
                 case 40982:

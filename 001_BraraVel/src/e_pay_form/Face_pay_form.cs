@@ -131,8 +131,8 @@ namespace BraraVel.e_pay_form
                         Common_Util.Common_Util.PARSE_JSON_OBJ(rt_lp1.rt_json, rt_bean);
                         if (rt_bean.code == 0)
                         {
-                            // Any status other than 支付成功 or 支付中 takes no branch, so polling stops
-                            // and the window stays open.
+                            // Any status other than 支付成功 or 支付中 ends the payment with the server's
+                            // message.
                             if (rt_bean.data.orderStatus == (int)ORDER_STATUS.支付成功)
                             {
                                 main_page_form.show_pay_suc_count_down();
@@ -147,6 +147,15 @@ namespace BraraVel.e_pay_form
 
                                 Order_statu_poll_check();
                             }
+                            else
+                            {
+                                Common_Util.Common_Util.SHOW_MSG(rt_bean.msg);
+                                if (this.outer_ats != null)
+                                {
+                                    outer_ats.Close();
+                                }
+                                this.Close();
+                            }
                         }
                         else
                         {
@@ -158,6 +167,11 @@ namespace BraraVel.e_pay_form
                             this.Close();
                         }
 
+                    }
+                    else
+                    {
+                        // a failed status request is asked again
+                        Order_statu_poll_check();
                     }
                     break;
                 case (int)MSG_FLAG.TEST_MSG:

@@ -30,8 +30,9 @@ namespace BraraVel.e_pay_form
 
         protected override void WndProc(ref Message m)
         {
-            // Both custom IDs are the MSG_FLAG values set in common_to_member_pay. They are
-            // handled here and not passed to base.WndProc; every other message goes to the base.
+            // 40978 and 40984 are the MSG_FLAG values set in common_to_member_pay, 40981 the status
+            // asked by order_poll_res_fun. They are handled here and not passed to base.WndProc;
+            // every other message goes to the base.
             if (m.Msg == 40978)
             {
                 bool member_suc = false;
@@ -130,6 +131,33 @@ namespace BraraVel.e_pay_form
                     }
 
 
+                }
+            }
+            else if (m.Msg == 40981)
+            {
+                // the pending charge's status: 2 ends the payment, 1 (or a failed request) asks again
+                MSG_Lparam _MSG_Lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
+                if (_MSG_Lparam.rt_code == 0)
+                {
+                    Check_order_statu_rt_bean statu_rt_bean = new Check_order_statu_rt_bean();
+                    Common_Util.Common_Util.PARSE_JSON_OBJ(_MSG_Lparam.rt_json, statu_rt_bean);
+                    if (statu_rt_bean.code == 0 && statu_rt_bean.data.orderStatus == 2)
+                    {
+                        main_page_form.show_pay_suc_count_down();
+                        Close();
+                    }
+                    else if (statu_rt_bean.code == 0 && statu_rt_bean.data.orderStatus == 1)
+                    {
+                        check_order_poll();
+                    }
+                    else
+                    {
+                        Common_Util.Common_Util.SHOW_MSG(statu_rt_bean.msg);
+                    }
+                }
+                else
+                {
+                    check_order_poll();
                 }
             }
             else { base.WndProc(ref m); }

@@ -195,9 +195,12 @@ namespace BraraVel.e_pay_form
                     }
                     else
                     {
-                        // A failed status request only shows a self-closing message; polling stops
-                        // and this form stays open.
+                        // A failed status request shows a self-closing message, and is asked again.
                         Common_Util.Common_Util.AUTO_CLOSE_MSG("付款异常");
+                        Msg_Info mi = new Msg_Info();
+                        mi.MSG_FLAG = (int)USE_SEND_MSG.MC_RQ_ORDER_STATU;
+                        mi.Hwnd = this.Handle;
+                        often_check_order_statu(mi, inner_trade_order_id);
                     }
                     break;
                 default:

@@ -661,6 +661,8 @@ namespace BraraVel.member
                     for (int i = old_rm_cts.Count - 1; i >= 0; i--)
                     {
                         show_data_view.Controls.RemoveAt(i);
+                        show_data_list.Remove(old_rm_cts[i]);
+                        old_rm_cts[i].Dispose();
                     }
                     Common_Util.Common_Util.control_view_horizen_scroll_bar_hide(show_data_view, show_header_panel.Width);
 
@@ -668,7 +670,11 @@ namespace BraraVel.member
                 else
                 {
                     // no member found: the previous rows go
-                    show_data_view.Controls.Clear();
+                    show_data_list.Clear();
+                    while (show_data_view.Controls.Count > 0)
+                    {
+                        show_data_view.Controls[0].Dispose();
+                    }
                 }
             }
             catch (Exception e)

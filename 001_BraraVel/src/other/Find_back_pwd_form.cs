@@ -567,7 +567,7 @@ namespace BraraVel.other
                             if (bean2.code == 0)
                             {
                                 Common_Util.AUTO_CLOSE_MSG("密码修改成功");
-                                Settings.Default.rec_user_pwd = this.new_password;
+                                Settings.Default.rec_user_pwd = Common_Util.protect_pwd(this.new_password);
                                 Settings.Default.Save();
                                 base.Close();
                             }

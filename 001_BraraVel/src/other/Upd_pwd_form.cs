@@ -86,7 +86,7 @@ namespace BraraVel.other
                         if (Common_Util.Common_Util.CHECK_OPE_SUCCESS(rt_bean))
                         {//修改密码成功
                             Common_Util.Common_Util.SHOW_MSG("密码修改成功");
-                            Settings.Default.rec_user_pwd = new_password; //设置密码
+                            Settings.Default.rec_user_pwd = Common_Util.Common_Util.protect_pwd(new_password); //设置密码
                             Settings.Default.Save();
                             this.Close();
                         }

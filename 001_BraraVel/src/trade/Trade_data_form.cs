@@ -923,8 +923,8 @@ namespace BraraVel.trade {
                 rec_e_line_data.Clear();
             }
             int tmp_ind_line = 0;
-            // Old rows are listed before the new ones are added, and only their count is used for
-            // removal below.
+            // Old rows are listed before the new ones are added; below they are removed by their
+            // count and disposed.
             System.Collections.Generic.List<System.Windows.Forms.Control> tmp_clist = new System.Collections.Generic.List<System.Windows.Forms.Control>();
             for (int i = 0; (i < show_data_view.Controls.Count); i = (i + 1))
             {
@@ -1136,6 +1136,7 @@ namespace BraraVel.trade {
                 for (int i = (tmp_clist.Count - 1); (i >= 0); i = (i - 1))
                 {
                     show_data_view.Controls.RemoveAt(i);
+                    tmp_clist[i].Dispose();
                 }
                 BraraVel.Common_Util.Common_Util.control_view_horizen_scroll_bar_hide(show_data_view, this.show_header_panel.Width);
                 
@@ -1445,8 +1446,8 @@ namespace BraraVel.trade {
             string tmp_line_ud = tmp_c.Parent.Controls[1].Text;
             order_id = BraraVel.Common_Util.Common_Util.rec_trade_yMd(order_id, tmp_line_ud);
             // Index 2 is the visible amount label, whose text came from
-            // UINT_FEN_TO_YUAN(orderAmount). The hidden label holding ti.amount is at index 3.
-            string origin_amount_c = tmp_c.Parent.Controls[2].Text;
+            // UINT_FEN_TO_YUAN(orderAmount). The hidden label holding ti.amount (fen) is at index 3.
+            string origin_amount_c = tmp_c.Parent.Controls[3].Text;
             ti.tradeOrderId = order_id;
             ti.amount = origin_amount_c;
             // The last two controls of every row are the hidden refund-total (rt_2) and discount

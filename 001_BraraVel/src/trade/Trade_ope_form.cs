@@ -14,6 +14,8 @@ namespace BraraVel.trade
         public Main_form main_form;
         public DataGridViewRow use_data_row;
         public Trade_info sel_row_res_data;
+        // read on the window's thread at load: the polling thread sends with it, also after a close
+        private IntPtr ope_hwnd;
 
         /// <summary>
         /// Replies from Common_Thread come back as window messages on the UI thread, and MSG_FLAG
@@ -92,6 +94,7 @@ namespace BraraVel.trade
         private void Trade_ope_form_Load(object sender, EventArgs e)
         {
             Common_Util.Common_Util.control_center(main_panel, this);
+            ope_hwnd = Handle;
             int statu = int.Parse(sel_row_res_data.status);
             int tradeType = int.Parse(sel_row_res_data.tradeType);
             // Only status 1 keeps the sync button, and only status 2 keeps the refund button. Each
@@ -225,7 +228,7 @@ namespace BraraVel.trade
 
             Msg_Info m_info = new Msg_Info();
             m_info.MSG_FLAG = 40992;
-            m_info.Hwnd = this.Handle;
+            m_info.Hwnd = ope_hwnd;
 
             //通过线程发送 post请求...
             Common_Thread s_thread = new Common_Thread();

@@ -10,8 +10,8 @@ namespace BraraVel.trade
     /// <summary>
     /// Refunds an order, part or whole, up to what earlier refunds left. Embedded in
     /// Trade_data_form (TopLevel false; cfd.cmd goes back to the list) or shown as a dialog from
-    /// Trade_ope_form (outer_ope_form is closed after a refund). ti.amount is the order amount in
-    /// yuan as the list shows it; refundTotalAmount and discountAmount are in fen.
+    /// Trade_ope_form (outer_ope_form is closed after a refund). ti.amount (what was paid),
+    /// refundTotalAmount and discountAmount are in fen, as the server sends them.
     /// </summary>
     public class Trade_order_refund_form : Form
     {
@@ -73,14 +73,13 @@ namespace BraraVel.trade
             ct.SEND_URL();
         }
 
-        // 可退金额(元)
+        // 可退金额(元): 实付减去已退
         private decimal left_amount()
         {
-            decimal amount, discount, refunded;
+            decimal amount, refunded;
             decimal.TryParse(ti.amount, out amount);
-            decimal.TryParse(ti.discountAmount, out discount);
             decimal.TryParse(ti.refundTotalAmount, out refunded);
-            return amount - discount / 100 - refunded / 100;
+            return amount / 100 - refunded / 100;
         }
 
         /// <summary>
@@ -90,7 +89,7 @@ namespace BraraVel.trade
         {
             Common_Util.Common_Util.control_in_parent_horizen_center(container_panel);
             order_id_label.Text = ti.tradeOrderId;
-            amount_label.Text = ti.amount;
+            amount_label.Text = Common_Util.Common_Util.UINT_FEN_TO_YUAN(ti.amount);
             refunded_label.Text = Common_Util.Common_Util.UINT_FEN_TO_YUAN(ti.refundTotalAmount);
             left_label.Text = left_amount().ToString("0.00");
             refund_amount_edit.Text = "";

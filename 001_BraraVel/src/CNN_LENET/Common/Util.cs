@@ -348,8 +348,8 @@ namespace CNN_LENET.Common
 
         /// <summary>
         /// Counts pure white pixels per row. se_index records each run of non-empty rows as its
-        /// start row and the first empty row after it. A run reaching the bottom ends at the last
-        /// row itself. Keys 0 and 1 of rt_se_index are overwritten.
+        /// start row and the first empty row after it (the row count for a run reaching the
+        /// bottom). Keys 0 and 1 of rt_se_index are overwritten.
         /// </summary>
         public static void two_value_bmp_horizen_projection(Bitmap bmp, Dictionary<int, int> rt_se_index)
         {
@@ -385,7 +385,7 @@ namespace CNN_LENET.Common
                     }
                     if (i == (horizen.Count - 1))
                     {
-                        se_index.Add(i);
+                        se_index.Add(i + 1);
                     }
                 }
                 else
@@ -401,16 +401,17 @@ namespace CNN_LENET.Common
 
             }
 
+            // With no run at all (a blank image) the band is the whole image.
             int s = 0;
-            int e = 0;
-            // Picks the consecutive pair with the largest difference, taking the first on ties.
-            // For example, [2,5,9,20] gives differences 3,4,11, so s=9 and e=20.
+            int e = bmp.Height;
+            // Picks the run (a start and its end) with the most rows, taking the first on ties.
+            // For example, [2,5,9,20] gives runs of 3 and 11 rows, so s=9 and e=20.
             if(se_index.Count > 2)
             {
                 //select max subarr
                 int sel_idx = 0;
                 int max_val = 0;
-                for (int i = 1; i < se_index.Count; i++)
+                for (int i = 1; i < se_index.Count; i += 2)
                 {
                     int val = se_index[i] - se_index[i - 1];
                     {
@@ -424,7 +425,7 @@ namespace CNN_LENET.Common
                 s = se_index[sel_idx - 1];
                 e = se_index[sel_idx];
             }
-            else
+            else if (se_index.Count == 2)
             {
                 // Exactly two entries means a single run.
                 s = se_index[0];
