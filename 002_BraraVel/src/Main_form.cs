@@ -35,6 +35,7 @@ namespace BraraVel
                     label2.Text = m_L.rt_msg + "%";
                     Graphics gra = pragress_panel.CreateGraphics();
                     draw_progress_bar(gra, double.Parse(m_L.rt_msg));
+                    gra.Dispose();
                     break;
                 case 16454:
                     try
@@ -98,12 +99,14 @@ namespace BraraVel
             draw_rect.Height = 8;
             Brush drawBackBrush = new SolidBrush(Color.FromArgb(0xFF, 0x9E, 0x9E, 0x9E));
             gra.FillRectangle(drawBackBrush, draw_rect);
+            drawBackBrush.Dispose();
             draw_rect.X += 1;
             draw_rect.Y += 1;
             draw_rect.Width -= 2;
             draw_rect.Height -= 2;
             Brush draw_back_ch_brush = new SolidBrush(Color.FromArgb(0xFF, 0xCA, 0xCA, 0xCA));
             gra.FillRectangle(draw_back_ch_brush, draw_rect);
+            draw_back_ch_brush.Dispose();
         }
         public void draw_progress_bar(Graphics gra, double percent)
         {
@@ -118,6 +121,7 @@ namespace BraraVel
             draw_rect.Width = (int)((percent * 1.0d / 100.0d) * base_width);
             Brush fore_brush = new SolidBrush(fore_color);
             gra.FillRectangle(fore_brush, draw_rect);
+            fore_brush.Dispose();
         }
         private void panel1_Paint(object sender, PaintEventArgs e)
         {
@@ -214,6 +218,16 @@ namespace BraraVel
             catch (Exception e)
             {
                 string m = e.Message;
+                // the new version did not arrive whole: the old one goes back in its place
+                if (this.old_version_bak_file_name != null)
+                {
+                    if (sw != null)
+                    {
+                        sw.Close();
+                    }
+                    File.Delete(down_new_config_name);
+                    File.Move(this.old_version_bak_file_name, down_new_config_name);
+                }
                 MessageBox.Show(e.Message);
             }
             finally

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Xml;
 using BraraVel.e_pay_form;
@@ -201,6 +202,29 @@ namespace BraraVel.Tests
                     System.Threading.Thread.Sleep(500);
                 }
                 Assert.Equal(Path.Combine(dir, "BraraVel.exe"), File.ReadAllText(restarted_as));
+
+                // a download that breaks off leaves the version before it in place
+                TcpListener download = new TcpListener(System.Net.IPAddress.Loopback, 0);
+                download.Start();
+                int exes = Directory.GetFiles(dir, "*.exe").Length;
+                ProcessStartInfo psi = new ProcessStartInfo("mono", "ZalleMex_update.exe http://127.0.0.1:" + ((System.Net.IPEndPoint)download.LocalEndpoint).Port + "/BraraVel.exe$$0.5$$2.0.2");
+                psi.WorkingDirectory = dir;
+                psi.UseShellExecute = false;
+                psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+                using (Process update = Process.Start(psi))
+                {
+                    System.Threading.Tasks.Task<TcpClient> asked = download.AcceptTcpClientAsync();
+                    Assert.True(asked.Wait(60000), "the download was not asked for");
+                    asked.Result.Close();
+                    // its copy of the old version is gone once it is back in place
+                    for (int i = 0; i < 60 && Directory.GetFiles(dir, "*.exe").Length != exes; i++)
+                    {
+                        System.Threading.Thread.Sleep(500);
+                    }
+                    update.Kill();
+                }
+                download.Stop();
+                Assert.Equal(server.new_version_file, File.ReadAllBytes(Path.Combine(dir, "BraraVel.exe")));
                 Directory.Delete(dir, true);
             }
             finally
