@@ -310,6 +310,7 @@ namespace BraraVel
                     }
                     else
                     {
+                        Common_Util.Common_Util.PARSE_JSON_OBJ<User_login_rt_bean>(rt_lp.rt_json, bean);
                         Common_Util.Common_Util.SHOW_MSG(bean.msg);
                     }
                     break;

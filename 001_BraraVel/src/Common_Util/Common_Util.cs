@@ -216,13 +216,12 @@ namespace BraraVel.Common_Util
         //让窗体显示在指定位置
         public static void show_screen_center(Form f)
         {
-            // The form's top-left corner, not its centre, is placed at the midpoint of the working
-            // area.
+            // The form's centre is placed at the midpoint of the working area.
             Rectangle rt = SystemInformation.WorkingArea;
             int rt_w = rt.Width;
             int rt_h = SystemInformation.WorkingArea.Height;
 
-            Point p = new Point(rt_w / 2, rt_h / 2);
+            Point p = new Point((rt_w - f.Width) / 2, (rt_h - f.Height) / 2);
             f.Location = p;
             
         }
@@ -320,10 +319,11 @@ namespace BraraVel.Common_Util
         //产生随机字符串
         public static String generate_ran_str(int str_len)
         {
-            // Returns 32 lowercase hex characters: a new GUID with its hyphens removed.
+            // Returns str_len lowercase hex characters (32 at most): a new GUID with its hyphens
+            // removed.
             String rt = Guid.NewGuid().ToString();
             rt = rt.Replace("-", "");
-            return rt;
+            return rt.Substring(0, Math.Min(str_len, rt.Length));
         }
 
 
@@ -1203,13 +1203,15 @@ namespace BraraVel.Common_Util
 
                 String server_base_url = Properties.Settings.Default.server_base_url;
                 PingReply pr = pi_sender.Send(CHECK_EMPTY(server_base_url) ? "www.pay-gateway.example" : new Uri(server_base_url).Host, time_out, sent_bffer, pingOptions);
+                pi_sender.Dispose();
                 string pigRS = pr.Status.ToString();
                 if (pigRS == "Success") {
-                    if (pingOptions.Ttl <=30) {
+                    // the reply's TTL
+                    if (pr.Options.Ttl <=30) {
                         NS = NET_STATU.NET_WAKE;
-                    }else if(pingOptions.Ttl>30 && pingOptions.Ttl <=70){
+                    }else if(pr.Options.Ttl>30 && pr.Options.Ttl <=70){
                         NS=NET_STATU.NET_MIDDLE;
-                    }else if(pingOptions.Ttl>70){
+                    }else if(pr.Options.Ttl>70){
                         NS=NET_STATU.NET_OK;
                     }
                     rt = true;
@@ -1260,8 +1262,7 @@ namespace BraraVel.Common_Util
             g.FillRectangle(brush_fill, L_rect);
             g.FillRectangle(brush_fill, D_rect);
             g.FillRectangle(brush_fill, R_rect);
-
-            
+            brush_fill.Dispose();
 
         }
 
@@ -1294,6 +1295,7 @@ namespace BraraVel.Common_Util
             g.FillRectangle(brush_fill, L_rect);
             g.FillRectangle(brush_fill, D_rect);
             g.FillRectangle(brush_fill, R_rect);
+            brush_fill.Dispose();
         }
 
 
@@ -1361,7 +1363,8 @@ namespace BraraVel.Common_Util
                 Point bot_end_pi = new Point(c.Width, c.Height - 1);
                 gra.DrawLine(pen, bot_start_pi, bot_end_pi);
             }
-            
+            pen.Dispose();
+
         }
 
 

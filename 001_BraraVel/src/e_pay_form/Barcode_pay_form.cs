@@ -70,8 +70,8 @@ namespace BraraVel.e_pay_form
              * **/
                 case 40980:
                     // Reply to the charge request. orderStatus 1 hands over to polling, and 2
-                    // closes this dialog after the success countdown starts. A non-zero rt_code or
-                    // code closes this dialog and outer_ats.
+                    // closes this dialog after the success countdown starts. Any other status, a
+                    // non-zero rt_code or code closes this dialog and outer_ats.
                     msg = (MSG_Lparam) m.GetLParam(typeof (MSG_Lparam));
                     if (msg.rt_code == 0)
                     {
@@ -110,6 +110,11 @@ namespace BraraVel.e_pay_form
                             {
                                 //支付异常
                                 Common_Util.Common_Util.SHOW_MSG(scpr.msg);
+                                if (outer_ats != null)
+                                {
+                                    outer_ats.Close();
+                                }
+                                Close();
                             }
                         }
                             //交易状态查询失败
@@ -281,6 +286,7 @@ namespace BraraVel.e_pay_form
             var dark_grey = Color.FromArgb(255, 158, 158, 158);
             Brush bs = new SolidBrush(dark_grey);
             gra.FillRectangle(bs, rt);
+            bs.Dispose();
 
             //边框内长度x2
             rt.X += 1;
@@ -293,6 +299,7 @@ namespace BraraVel.e_pay_form
             var light_grey = Color.FromArgb(255, 202, 202, 202);
             Brush bs2 = new SolidBrush(light_grey);
             gra.FillRectangle(bs2, rt);
+            bs2.Dispose();
         }
 
         public void force_focus(object send, EventArgs e)
@@ -324,6 +331,11 @@ namespace BraraVel.e_pay_form
             {
                 var has_focus = bar_code_edit.Focused;
                 Common_Util.Common_Util.SHOW_MSG(has_focus + "");
+            }
+            // once scanned, the charge has gone with its amount
+            if (has_scanned)
+            {
+                return;
             }
             //修改金额
             var uf = new Upd_barcode_pay_amount_form(main_form);
@@ -407,6 +419,8 @@ namespace BraraVel.e_pay_form
                     }
                     catch (Exception)
                     {
+                        // nothing was sent: the next scan may send it
+                        has_scanned = false;
                     }
                 }
 
@@ -492,6 +506,7 @@ namespace BraraVel.e_pay_form
 
             Brush bs = new SolidBrush(zoom_red);
             gra.FillRectangle(bs, rt);
+            bs.Dispose();
         }
 
         private void panel6_Paint(object sender, PaintEventArgs e)
@@ -508,8 +523,8 @@ namespace BraraVel.e_pay_form
 
         public void for_outer_trigger_upd_real_pay_amount(string new_amount)
         {
-            // A changed amount matters only before a scan. Once has_scanned is set, the charge has
-            // already sent the old real_pay_amount.
+            // A changed amount matters only before a scan: once has_scanned is set, the charge has
+            // already sent real_pay_amount, and common_for_upd_pay_amount opens no amount dialog.
             main_page_form.out_upd_should_AND_real_amount(new_amount);
             real_pay_amount = new_amount;
             Common_Util.Common_Util.LOG(bar_code_edit.Focused + ",0");

@@ -254,6 +254,7 @@ namespace BraraVel.e_pay_form
             Color o_color = Color.FromArgb(255, 158, 158, 158);
             Brush obrush = new SolidBrush(o_color);
             gra.FillRectangle(obrush, rect);
+            obrush.Dispose();
             rect.X += 1;
             rect.Y += 1;
             rect.Width -= 2;
@@ -262,6 +263,7 @@ namespace BraraVel.e_pay_form
             Color i_color = Color.FromArgb(255, 202, 202, 202);
             Brush ibrush = new SolidBrush(i_color);
             gra.FillRectangle(ibrush, rect);
+            ibrush.Dispose();
         }
 
         public void force_focus(object send, EventArgs e)
@@ -295,6 +297,11 @@ namespace BraraVel.e_pay_form
 
         public void common_for_upd_pay_amount()
         {
+            // once scanned, the charge has gone with its amount
+            if (has_scanned)
+            {
+                return;
+            }
             Upd_face_pay_amount_form upd_form = new Upd_face_pay_amount_form(main_form);
             upd_form.outer_bpf_real_amount = this.real_pay_amount;
             upd_form.outer_bpf = this;
@@ -430,6 +437,8 @@ namespace BraraVel.e_pay_form
                     }
                     catch (Exception e1)
                     {
+                        // nothing was sent: the next scan may send it
+                        has_scanned = false;
                     }
                 }
                 if (!need_send && has_scanned)
@@ -511,6 +520,7 @@ namespace BraraVel.e_pay_form
             rect.Width = (int)(percent * 1d / 100d * full_width);
             Brush pbrush = new SolidBrush(p_color);
             gra.FillRectangle(pbrush, rect);
+            pbrush.Dispose();
         }
 
         public void for_outer_trigger_upd_real_pay_amount(string new_amount)

@@ -93,6 +93,15 @@ namespace BraraVel.e_pay_form
                             Close();
                         }
                     }
+                    else
+                    {
+                        // the request failed (the main window told of it): no code to pay
+                        if (ats != null && !ats.IsDisposed)
+                        {
+                            ats.Close();
+                        }
+                        Close();
+                    }
                     break;
                 case (int)USE_SEND_MSG.MC_RQ_SHOW_QR: // 收到了返回的二维码
                     MSG_Lparam msg_info = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
@@ -106,10 +115,18 @@ namespace BraraVel.e_pay_form
                         bool should_show = true;
                         if (should_show)
                         {
-                            // Polling starts only after an image is shown, so a failed image
-                            // request (rt_code not 0) leaves the form open with no polling.
+                            // Polling starts only after an image is shown; a failed image
+                            // request (rt_code not 0) closes the form.
                             start_check_poll(inner_trade_order_id);
                         }
+                    }
+                    else
+                    {
+                        if (ats != null && !ats.IsDisposed)
+                        {
+                            ats.Close();
+                        }
+                        Close();
                     }
                     break;
                 case (int)USE_SEND_MSG.MC_RQ_ORDER_STATU:// 订单处理状态返回

@@ -108,10 +108,10 @@ namespace BraraVel.e_pay_form
                     int gap_y = e.Y - drag_start_point.Y;
                     this.Location = new Point(this.Location.X + gap_x, this.Location.Y + gap_y);
                 }
-                mouse_in_drag = true;
-
+                // A drag starts only from a hover in the strip, where the start point is taken.
                 if (e.Button == MouseButtons.None)
                 {
+                    mouse_in_drag = true;
                     drag_start_point = new Point(e.X, e.Y);
                 }
 

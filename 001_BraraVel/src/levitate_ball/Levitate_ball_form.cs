@@ -111,6 +111,9 @@ namespace BraraVel.levitate_ball
 			int height = const_bmp_height;
 			g.DrawImage(src_bitmap, new Rectangle(0, 0, width, height), new Rectangle(0, 0, width, height), GraphicsUnit.Pixel);
 			load_logo(template_bitmap);
+			g.Dispose();
+			template_bitmap.Dispose();
+			src_bitmap.Dispose();
 		}
 
 		public void load_logo(Bitmap bitmap)

@@ -499,6 +499,8 @@ namespace BraraVel.other
         {
             ParameterizedThreadStart start = new ParameterizedThreadStart(this.delay_method);
             Thread thread = new Thread(start);
+            // the count-down does not keep the program running after its exit
+            thread.IsBackground = true;
             thread.Start();
         }
 

@@ -67,11 +67,11 @@ namespace BraraVel.other
         //关闭
         private void close_panel_MouseHover(object sender, EventArgs e)
         {
-            Common_Util.Common_Util.common_ui_close_mouse_in(this, true);
+            Common_Util.Common_Util.common_ui_close_mouse_in(close_panel, true);
         }
         private void close_panel_MouseLeave(object sender, EventArgs e)
         {
-            Common_Util.Common_Util.common_ui_close_mouse_in(this, true);
+            Common_Util.Common_Util.common_ui_close_mouse_in(close_panel, false);
         }
 
 

@@ -99,6 +99,7 @@ namespace BraraVel.other
                     }
                     else
                     {
+                        Common_Util.Common_Util.PARSE_JSON_OBJ(msg.rt_json, rt_bean);
                         Common_Util.Common_Util.SHOW_MSG(rt_bean.msg);
                         in_use = false;
                         this.Visible = true;

@@ -103,10 +103,10 @@ namespace BraraVel.trade
             // other than 1 or 2, it goes to 80 and the form loses 80.
             if (statu != 1)
             {
-                // panel7 itself stays visible with only its button hidden, yet the whole row
-                // height is removed.
+                // The whole row goes, panel7 with its button, and its height is removed.
                 int syn_btn_height = panel7.Height;
                 syn_statu_panel.Visible = false;
+                panel7.Visible = false;
                 Point l = yes_outer_panel.Location;
                 l.Y -= syn_btn_height;
                 yes_outer_panel.Location = l;

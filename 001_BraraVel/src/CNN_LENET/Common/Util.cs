@@ -84,8 +84,10 @@ namespace CNN_LENET.Common
 
         public static String TO_GRAY_SCALE_IMAGE(String file_name)
         {
-            Bitmap bitmap = new Bitmap(file_name);
-            return TO_GRAY_SCALE_IMAGE(bitmap);
+            using (Bitmap bitmap = new Bitmap(file_name))
+            {
+                return TO_GRAY_SCALE_IMAGE(bitmap);
+            }
         }
 
         /// <summary>
@@ -114,8 +116,10 @@ namespace CNN_LENET.Common
 
         public static String IMAGE_TWO_VAL_OPERATION(String file_name)
         {
-            Bitmap bmp = new Bitmap(file_name);
-            return IMAGE_TWO_VAL_OPERATION(bmp);
+            using (Bitmap bmp = new Bitmap(file_name))
+            {
+                return IMAGE_TWO_VAL_OPERATION(bmp);
+            }
 
         }
         /// <summary>
@@ -267,6 +271,7 @@ namespace CNN_LENET.Common
                 Graphics draw_g = Graphics.FromImage(bmp_rs);
                 draw_g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                 draw_g.DrawImage(bmp, new Rectangle(0, 0, bmp_rs.Width, bmp_rs.Height), 0, 0, bmp.Width, bmp.Height, GraphicsUnit.Pixel);
+                draw_g.Dispose();
                 String file_dst_rs = get_two_val_ope_dir() + @"\" + get_seq_time_file_name(5);
 
                 bool flag_not_complete = true;
@@ -290,6 +295,7 @@ namespace CNN_LENET.Common
 
 
                 bmp_rs.Save(file_dst_rs, ImageFormat.Png);
+                bmp_rs.Dispose();
 
                 return file_dst_rs;
             }
@@ -333,7 +339,8 @@ namespace CNN_LENET.Common
                 for (int j = 0; j < bmp.Width; j++)
                 {
                     int pix = bmp.GetPixel(j, i).G;
-                    imgDefDouble[i, j] = (pix - imgSum) / imgSumSquare;
+                    // a flat image (deviation 0) stands at 0 everywhere
+                    imgDefDouble[i, j] = imgSumSquare == 0 ? 0 : (pix - imgSum) / imgSumSquare;
 
                 }
             }
