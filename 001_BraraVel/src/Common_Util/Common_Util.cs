@@ -1264,6 +1264,8 @@ namespace BraraVel.Common_Util
             g.FillRectangle(brush_fill, R_rect);
             brush_fill.Dispose();
 
+            
+
         }
 
 
