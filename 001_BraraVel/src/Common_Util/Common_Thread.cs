@@ -135,6 +135,9 @@ namespace BraraVel.Common_Util
             if (!Common_Util.CHECK_EMPTY(server_base_url)) url = server_base_url.TrimEnd('/') + new Uri(url).PathAndQuery;
             Dictionary<String, String> para_map = thread_info.Para_map;
             Msg_Info m_info = thread_info.M_info;
+            // the requester's own window and flag: a failure replaces them, then gives them back
+            IntPtr req_hwnd = m_info.Hwnd;
+            int req_flag = m_info.MSG_FLAG;
 
             /*初始化进度信息*/
             Msg_Info progress_m_info = null;
@@ -384,8 +387,6 @@ namespace BraraVel.Common_Util
                 // to the main window; then the caller's own window gets it under its own flag.
                 // Anything but a WebException takes the last branch (-999999996).
                 WebException webEx = ex as WebException;
-                IntPtr req_hwnd = m_info.Hwnd;
-                int req_flag = m_info.MSG_FLAG;
                 if (m_info != null)
                 {
                     m_info.Hwnd = Main_form.global_main_hwnd;
