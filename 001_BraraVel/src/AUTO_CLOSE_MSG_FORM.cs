@@ -148,7 +148,7 @@ namespace BraraVel
 
         /// <summary>
         /// Runs on the worker thread and touches no control. Only the window handle and message
-        /// 41012 go to MSG_Form.Send_MSG, and the count is changed in WndProc.
+        /// MSG_AUTO_CLOSE_FLAG go to MSG_Form.Send_MSG, and the count is changed in WndProc.
         /// </summary>
         public void count_down_close_res_fun(object o)
         {
@@ -157,7 +157,7 @@ namespace BraraVel
             IntPtr hWnd = (IntPtr)para["handle"];
             Msg_Info msg_info = new Msg_Info();
             msg_info.Hwnd = hWnd;
-            msg_info.MSG_FLAG = 41012;
+            msg_info.MSG_FLAG = CONST_MAP.MSG_AUTO_CLOSE_FLAG;
             MSG_Form.Send_MSG(msg_info);
         }
 
@@ -167,7 +167,7 @@ namespace BraraVel
             {
                 // Countdown tick, handled here and not passed to base. Starting from 3, the ticks
                 // leave 2, then 1, then 0, and the form closes.
-                case 41012:
+                case CONST_MAP.MSG_AUTO_CLOSE_FLAG:
                     def_count_down_time--;
                     if (def_count_down_time <= 0)
                     {

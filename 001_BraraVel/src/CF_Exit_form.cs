@@ -19,13 +19,13 @@ namespace BraraVel {
         private Point drag_start_point;
 
         /// <summary>
-        /// Receives the reply posted as 41009, which must match MSG_FLAG in login_out_res_fun. A
+        /// Receives the reply posted as LOGIN_OUT_FLAG, the MSG_FLAG of login_out_res_fun. A
         /// non-zero rt_code leaves the dialog open and shows no message.
         /// </summary>
         protected override void WndProc(ref Message m) {
 
             switch (m.Msg) {
-                case 41009:
+                case CONST_MAP.LOGIN_OUT_FLAG:
                 MSG_Lparam msg_lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                 if (msg_lparam.rt_code == 0) {
                     Common_rt_bean common_rt_bean = new Common_rt_bean();
@@ -66,9 +66,9 @@ namespace BraraVel {
 
 
             // No loading indicator is shown. The reply comes back to this window's handle as
-            // 41009.
+            // LOGIN_OUT_FLAG.
             Msg_Info m_info = new Msg_Info();
-            m_info.MSG_FLAG = 41009;//退出消息
+            m_info.MSG_FLAG = CONST_MAP.LOGIN_OUT_FLAG;//退出消息
             m_info.Hwnd = this.Handle;
             m_info.SHOW_LOADING = false;//不显示加载
             Common_Thread th = new Common_Thread();

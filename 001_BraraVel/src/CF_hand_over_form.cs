@@ -20,13 +20,13 @@ namespace BraraVel {
         private Point drag_start_point;
 
         /// <summary>
-        /// Receives the reply that the request thread posts to this window as 41008. That number
-        /// must match MSG_FLAG in hand_over_res_fun. All other messages go to the base handler.
+        /// Receives the reply that the request thread posts to this window as HAND_OVER_FLAG, the
+        /// MSG_FLAG that hand_over_res_fun sets. All other messages go to the base handler.
         /// </summary>
         protected override void WndProc(ref Message m) {
 
             switch (m.Msg) {
-                case 41008:
+                case CONST_MAP.HAND_OVER_FLAG:
                 MSG_Lparam msg_lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                 // A non-zero rt_code leaves the dialog open and shows no message.
                 if (msg_lparam.rt_code == 0) {
@@ -66,10 +66,10 @@ namespace BraraVel {
         public void hand_over_res_fun() {
 
 
-            // The reply arrives later as message 41008 on this window's handle. The form must
-            // still be open for that reply to be acted on.
+            // The reply arrives later as message HAND_OVER_FLAG on this window's handle. The form
+            // must still be open for that reply to be acted on.
             Msg_Info m_info = new Msg_Info();
-            m_info.MSG_FLAG = 41008;//交班消息
+            m_info.MSG_FLAG = CONST_MAP.HAND_OVER_FLAG;//交班消息
             m_info.Hwnd = this.Handle;
             Common_Thread th = new Common_Thread();
             th.Url = "https://pay-server.example/api/mch/handover";

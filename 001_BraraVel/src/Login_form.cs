@@ -96,7 +96,7 @@ namespace BraraVel
             Thread myThread = new Thread(ParStart);
             Msg_Info m_info = new Msg_Info();
             m_info.Hwnd = this.Handle;
-            m_info.MSG_FLAG = 40963;
+            m_info.MSG_FLAG = CONST_MAP.LOGIN_VERTI_CODE_FLAG;
             m_info.L_param.for_object = true;
             myThread.Start(m_info);
         }
@@ -209,7 +209,7 @@ namespace BraraVel
             para_map.Add("belongUsername", belongUsername);
             Msg_Info m_info = new Msg_Info();
             m_info.Hwnd = this.Handle;
-            m_info.MSG_FLAG = 40964;
+            m_info.MSG_FLAG = CONST_MAP.USER_LOGIN_FLAG;
             m_info.SHOW_LOADING = false;
             hp.Url = "https://pay-gateway.example/api/auth";
             hp.Para_map = para_map;
@@ -221,7 +221,7 @@ namespace BraraVel
         {
             switch (m.Msg)
             {
-                case 40961:
+                case CONST_MAP.LOGIN_MSG_FLAG:
                     MSG_Lparam rt_lpm = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
 
                     Result_Data rt_data = new Result_Data();
@@ -241,7 +241,7 @@ namespace BraraVel
                     }
                     break;
 
-                case 40963:
+                case CONST_MAP.LOGIN_VERTI_CODE_FLAG:
                     MSG_Lparam r_lpm = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                     if (r_lpm.rt_code == 0)
                     {
@@ -252,7 +252,7 @@ namespace BraraVel
                         Common_Util.Common_Util.SHOW_MSG("获取验证码失败");
                     }
                     break;
-                case 40964:
+                case CONST_MAP.USER_LOGIN_FLAG:
 
                     MSG_Lparam rt_lp = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
 
@@ -291,7 +291,7 @@ namespace BraraVel
                                     this.main_form.show_main_page();
                                     Msg_Info m_info = new Msg_Info();
                                     m_info.Hwnd = main_form.Handle;
-                                    m_info.MSG_FLAG = 41025;
+                                    m_info.MSG_FLAG = CONST_MAP.SHOW_LEVIATE_BALL_FLAG;
                                     ParameterizedThreadStart ParStart = new ParameterizedThreadStart(show_leviate_ball_thread);
                                     Thread myThread = new Thread(ParStart);
                                     myThread.Start(m_info);
@@ -314,7 +314,7 @@ namespace BraraVel
                         Common_Util.Common_Util.SHOW_MSG(bean.msg);
                     }
                     break;
-                case 41028:
+                case CONST_MAP.CHECK_UPDATE_FLAG:
                     MSG_Lparam lp_v = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                     if (lp_v.rt_code == 0)
                     {
@@ -543,7 +543,7 @@ namespace BraraVel
         {
 
             Msg_Info m_info = new Msg_Info();
-            m_info.MSG_FLAG = 41028;
+            m_info.MSG_FLAG = CONST_MAP.CHECK_UPDATE_FLAG;
             m_info.Hwnd = this.Handle;
             Result_Data cfg_data = new Result_Data();
 

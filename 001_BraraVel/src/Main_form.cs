@@ -348,20 +348,20 @@ namespace BraraVel
         {
             switch (m.Msg)
             {
-                case 41016:
+                case CONST_MAP.MAIN_FORM_SHOW_LOADING_FLAG:
                     loading_label.Visible = true;
                     loading_label.BringToFront();
                     return true;
-                case 41017:
+                case CONST_MAP.MAIN_FORM_HIDE_LOADING_FLAG:
                     loading_label.Visible = false;
                     return true;
-                case 41025:
+                case CONST_MAP.SHOW_LEVIATE_BALL_FLAG:
                     show_levitate_ball();
                     return true;
-                case 41109:
+                case CONST_MAP.SHOW_SPECIAL_ERROR_MSG_FLAG:
                     Common_Util.Common_Util.SHOW_MSG(((MSG_Lparam)m.GetLParam(typeof(MSG_Lparam))).rt_msg);
                     return true;
-                case 41219:
+                case CONST_MAP.CHANGE_HOT_KEY_AFTER_SHOW_MP_FLAG:
                     if (main_page_form != null && !main_page_form.IsDisposed)
                     {
                         main_page_form.out_show_hot_key_show_text_by_type(((MSG_Lparam)m.GetLParam(typeof(MSG_Lparam))).rt_code);

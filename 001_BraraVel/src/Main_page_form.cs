@@ -30,15 +30,16 @@ namespace BraraVel
         }
 
         /// <summary>
-        /// Messages 41108 and 41218 are sent by this form's own worker threads (bak_blur_fun and
-        /// spe_show). This way the control changes run on the thread that owns the window. These
-        /// cases do not call base.WndProc; every other message goes to the default handling.
+        /// OUTER_SET_PAY_VAL_BAK_BLUR_FLAG and SPE_MAIN_PAGE_FORM_SHOWN_FLAG are sent by this
+        /// form's own worker threads (bak_blur_fun and spe_show). This way the control changes run
+        /// on the thread that owns the window. These cases do not call base.WndProc; every other
+        /// message goes to the default handling.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
             switch (m.Msg)
             {
-                case 41011:
+                case CONST_MAP.MP_SHOW_PAY_CODE_FLAG:
                     // GetLParam marshals the structure that lParam points to. The sender must pass
                     // a pointer to a MSG_Lparam layout that stays valid until this call returns.
                     MSG_Lparam realMsg = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
@@ -47,7 +48,7 @@ namespace BraraVel
                 // SelectAll followed by moving SelectionStart to the end leaves the caret after
                 // the last character with nothing selected. The next digit is therefore appended
                 // rather than replacing the amount.
-                case 41108:
+                case CONST_MAP.OUTER_SET_PAY_VAL_BAK_BLUR_FLAG:
                     try
                     {
                         // 激活编辑框
@@ -61,7 +62,7 @@ namespace BraraVel
                     break;
                 // This undoes the hiding done in Load. Only the direct children of the two panels
                 // are touched; deeper controls keep their own Visible value.
-                case 41218:
+                case CONST_MAP.SPE_MAIN_PAGE_FORM_SHOWN_FLAG:
                     this.pay_type_panel.Visible = true;
                     this.key_panel.Visible = true;
                     for (int kp_ind = 0; kp_ind < key_panel.Controls.Count; kp_ind++)
@@ -158,9 +159,9 @@ namespace BraraVel
         }
 
         /// <summary>
-        /// Everything on the pay screen starts hidden. A worker thread then sends message 41218,
-        /// and WndProc shows the panels again once the message loop runs after Load. The underline
-        /// panels panel6 and panel8 come back in Shown.
+        /// Everything on the pay screen starts hidden. A worker thread then sends
+        /// SPE_MAIN_PAGE_FORM_SHOWN_FLAG, and WndProc shows the panels again once the message loop
+        /// runs after Load. The underline panels panel6 and panel8 come back in Shown.
         /// </summary>
         private void Main_page_form_Load(object sender, EventArgs e)
         {
@@ -190,7 +191,8 @@ namespace BraraVel
             Dictionary<string, object> dicc = new Dictionary<string, object>();
             // The handle is read here on the UI thread and handed over in the dictionary, because
             // reading Control.Handle from the worker thread would be a cross-thread call. The
-            // worker only sends message 41218; WndProc does the actual showing on the UI thread.
+            // worker only sends SPE_MAIN_PAGE_FORM_SHOWN_FLAG; WndProc does the showing on the UI
+            // thread.
             dicc.Add("handle", this.Handle);
             Thread t = new Thread(parameterizedThreadStart);
             t.Start(dicc);
@@ -1291,7 +1293,7 @@ namespace BraraVel
                 Dictionary<string, object> dic = (Dictionary<string, object>)o;
                 Msg_Info msg = new Msg_Info();
                 msg.Hwnd = (IntPtr)dic["handle"];
-                msg.MSG_FLAG = 41108;
+                msg.MSG_FLAG = CONST_MAP.OUTER_SET_PAY_VAL_BAK_BLUR_FLAG;
                 MSG_Form.Send_MSG(msg);
             } catch (Exception e)
             {
@@ -1307,7 +1309,7 @@ namespace BraraVel
         /// <summary>
         /// Both boxes get outer_res as given unless one of them has focus, since only then does its
         /// TextChanged handler normalise the value. A worker then moves focus into the amount-due
-        /// box via message 41108.
+        /// box via message OUTER_SET_PAY_VAL_BAK_BLUR_FLAG.
         /// </summary>
         public void outer_set_sp_rp_amount(String outer_res)
         {
@@ -1367,7 +1369,7 @@ namespace BraraVel
 
         /// <summary>
         /// This touches the label directly, so call it on the UI thread. From other threads,
-        /// message 41011 sets the same label.
+        /// message MP_SHOW_PAY_CODE_FLAG sets the same label.
         /// </summary>
         public void FOR_OUT_SHOW_PAY_CODE(String code)
         {
@@ -1433,7 +1435,7 @@ namespace BraraVel
         {
             Dictionary<string, object> dic = (Dictionary<string, object>)o;
             Msg_Info msg = new Msg_Info();
-            msg.MSG_FLAG = 41218;
+            msg.MSG_FLAG = CONST_MAP.SPE_MAIN_PAGE_FORM_SHOWN_FLAG;
             msg.Hwnd = (IntPtr)dic["handle"];
             MSG_Form.Send_MSG(msg);
         }

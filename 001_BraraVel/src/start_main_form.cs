@@ -16,7 +16,7 @@ namespace BraraVel
             {
                 // Load sends this to the window's own handle. Each one opens a new Main_form, made
                 // topmost after it is shown.
-                case 41104:
+                case CONST_MAP.AFTER_START_MAIN_FLAG:
                     {
                         mf = new Main_form();
                         mf.Show();
@@ -44,7 +44,7 @@ namespace BraraVel
             this.Location = new Point(0, 0);
             Msg_Info msg_info = new Msg_Info();
             msg_info.Hwnd = this.Handle;
-            msg_info.MSG_FLAG = 41104;
+            msg_info.MSG_FLAG = CONST_MAP.AFTER_START_MAIN_FLAG;
             MSG_Form.Send_MSG(msg_info);
         }
 

@@ -27,7 +27,7 @@ namespace BraraVel
             }
             switch (msg_id)
             {
-                case 41024:
+                case CONST_MAP.MAIN_FOMR_SHOW_URL_BROKEN_FLAG:
                     Common_Util.Common_Util.SHOW_MSG("检测网络异常");
                     break;
                 case 41029:

@@ -17,7 +17,7 @@ namespace BraraVel.Tests
             {
                 Receiver receiver = (Receiver)ui.form;
                 Server_tests.send_login(ui.Run(() => receiver.Handle), password);
-                return (int)Server_tests.json(receiver.wait_for(40964))["code"];
+                return (int)Server_tests.json(receiver.wait_for(CONST_MAP.USER_LOGIN_FLAG))["code"];
             }
         }
 

@@ -34,7 +34,7 @@ namespace BraraVel.Tests
             para_map.Add("belongUsername", "");
             Msg_Info m_info = new Msg_Info();
             m_info.Hwnd = hwnd;
-            m_info.MSG_FLAG = 40964;
+            m_info.MSG_FLAG = CONST_MAP.USER_LOGIN_FLAG;
             m_info.SHOW_LOADING = false;
             hp.Url = "https://pay-gateway.example/api/auth";
             hp.Para_map = para_map;
@@ -60,14 +60,14 @@ namespace BraraVel.Tests
                     Receiver receiver = (Receiver)ui.form;
                     IntPtr hwnd = ui.Run(() => receiver.Handle);
                     send_login(hwnd, "pass12345");
-                    Dictionary<string, object> ok = json(receiver.wait_for(40964));
+                    Dictionary<string, object> ok = json(receiver.wait_for(CONST_MAP.USER_LOGIN_FLAG));
                     Assert.Equal(0, ok["code"]);
                     Assert.Equal("一号店", ((Dictionary<string, object>)ok["data"])["storeName"]);
 
                     // another window of the same thread for the second reply
                     Receiver receiver2 = ui.Run(() => { Receiver r = new Receiver(); r.Show(); return r; });
                     send_login(ui.Run(() => receiver2.Handle), "wrong-pass");
-                    Dictionary<string, object> refused = json(receiver2.wait_for(40964));
+                    Dictionary<string, object> refused = json(receiver2.wait_for(CONST_MAP.USER_LOGIN_FLAG));
                     Assert.NotEqual(0, refused["code"]);
                     Assert.Equal("用户名或密码错误", refused["msg"]);
                 }
@@ -91,8 +91,8 @@ namespace BraraVel.Tests
                 Receiver main_window = another(ui);
                 Main_form.global_main_hwnd = ui.Run(() => main_window.Handle);
                 send_login(ui.Run(() => receiver.Handle), "pass12345");
-                Assert.Equal("-999999997", json(main_window.wait_for(41024))["code"]);
-                Assert.Equal(-1, receiver.wait_for(40964).rt_code);
+                Assert.Equal("-999999997", json(main_window.wait_for(CONST_MAP.MAIN_FOMR_SHOW_URL_BROKEN_FLAG))["code"]);
+                Assert.Equal(-1, receiver.wait_for(CONST_MAP.USER_LOGIN_FLAG).rt_code);
 
                 // an image asked for, and the reply is none
                 Receiver.settings["server_base_url"] = server.base_url;
@@ -101,8 +101,8 @@ namespace BraraVel.Tests
                 Common_Thread image = login_request(ui.Run(() => receiver2.Handle), "pass12345");
                 image.M_info.L_param.for_object = true;
                 image.SEND_URL();
-                Assert.Equal("-999999996", json(main_window2.wait_for(41024))["code"]);
-                Assert.Equal(-1, receiver2.wait_for(40964).rt_code);
+                Assert.Equal("-999999996", json(main_window2.wait_for(CONST_MAP.MAIN_FOMR_SHOW_URL_BROKEN_FLAG))["code"]);
+                Assert.Equal(-1, receiver2.wait_for(CONST_MAP.USER_LOGIN_FLAG).rt_code);
             }
             server.Stop();
         }
@@ -123,13 +123,13 @@ namespace BraraVel.Tests
                     Common_Thread get = login_request(ui.Run(() => receiver.Handle), "a&b=c+d 1");
                     get.method_type = METHOD_TYPE.GET;
                     get.SEND_URL();
-                    Assert.Equal(0, json(receiver.wait_for(40964))["code"]);
+                    Assert.Equal(0, json(receiver.wait_for(CONST_MAP.USER_LOGIN_FLAG))["code"]);
 
                     Common_Thread upload = login_request(ui.Run(() => receiver2.Handle), "a&b=c+d 1");
                     upload.M_info.with_byte_para = true;
                     upload.byte_para_file_name = file;
                     upload.SEND_URL();
-                    Assert.Equal(0, json(receiver2.wait_for(40964))["code"]);
+                    Assert.Equal(0, json(receiver2.wait_for(CONST_MAP.USER_LOGIN_FLAG))["code"]);
                 }
             }
             finally

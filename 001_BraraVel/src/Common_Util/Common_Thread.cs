@@ -66,14 +66,15 @@ namespace BraraVel.Common_Util
             }
             Common_Util.NET_STATU net_statu = Common_Util.NET_STATU.NET_OK;
             bool check_url = Common_Util.CHECK_URL_CONNECT(out net_statu);
-            // When the network is down, a 41024 message with code -999999999 goes to the main
-            // window. No thread starts; M_info then goes to its own window with rt_code -1.
+            // When the network is down, MAIN_FOMR_SHOW_URL_BROKEN_FLAG with code -999999999 goes to
+            // the main window. No thread starts; M_info then goes to its own window with rt_code
+            // -1.
             if (!check_url)
             {
                 Msg_Info m_info = new Msg_Info();
                 m_info.Hwnd = Main_form.global_main_hwnd;
                 m_info.L_param.rt_json = "{\"code\":\"-999999999\",\"msg\":\"检测网络已断开\"}";
-                m_info.MSG_FLAG = 41024;
+                m_info.MSG_FLAG = CONST_MAP.MAIN_FOMR_SHOW_URL_BROKEN_FLAG;
                 BraraVel.MSG_Form.Send_MSG(m_info);
                 // the requester hears of it too, under its own flag
                 M_info.L_param.rt_code = -1;
@@ -97,11 +98,11 @@ namespace BraraVel.Common_Util
             //弹出处理中的动画
             if (M_info.SHOW_LOADING)
             {
-                // The catch block sends its 41017 message to main_handle, so it is recorded
-                // whenever loading is shown.
+                // The catch block sends MAIN_FORM_HIDE_LOADING_FLAG to main_handle, so it is
+                // recorded whenever loading is shown.
                 M_info.main_handle = Main_form.global_main_hwnd;
                 Msg_Info m_info = new Msg_Info();
-                m_info.MSG_FLAG = 41016;
+                m_info.MSG_FLAG = CONST_MAP.MAIN_FORM_SHOW_LOADING_FLAG;
                 m_info.Hwnd = Main_form.global_main_hwnd;//指定发送给哪个窗口来处理,应该指定下,因为有些消息是其他处理的
                 BraraVel.MSG_Form.Send_MSG(m_info);
             }
@@ -364,13 +365,13 @@ namespace BraraVel.Common_Util
                 Common_Util.LOG("006");
                 // 0 marks success; every failure path below sets -1.
                 m_info.L_param.rt_code = 0;
-                // The 41017 message is sent before the result message, on both success and failure
-                // paths, whenever loading was shown.
+                // MAIN_FORM_HIDE_LOADING_FLAG is sent before the result message, on both success
+                // and failure paths, whenever loading was shown.
                 if (m_info.SHOW_LOADING)
                 {
                     Msg_Info loaded_info = new Msg_Info();
                     loaded_info.Hwnd = Main_form.global_main_hwnd;
-                    loaded_info.MSG_FLAG = 41017;
+                    loaded_info.MSG_FLAG = CONST_MAP.MAIN_FORM_HIDE_LOADING_FLAG;
                     BraraVel.MSG_Form.Send_MSG(loaded_info);
                 }
                 Common_Util.LOG("007");
@@ -383,14 +384,14 @@ namespace BraraVel.Common_Util
             }
             catch (Exception ex)
             {
-                // Any failure: the caller's own flag is replaced by 41024, and the message is sent
-                // to the main window; then the caller's own window gets it under its own flag.
-                // Anything but a WebException takes the last branch (-999999996).
+                // Any failure: the caller's flag is replaced by MAIN_FOMR_SHOW_URL_BROKEN_FLAG, and
+                // it is sent to the main window; then the caller's own window gets it under its own
+                // flag. Anything but a WebException takes the last branch (-999999996).
                 WebException webEx = ex as WebException;
                 if (m_info != null)
                 {
                     m_info.Hwnd = Main_form.global_main_hwnd;
-                    m_info.MSG_FLAG = 41024;
+                    m_info.MSG_FLAG = CONST_MAP.MAIN_FOMR_SHOW_URL_BROKEN_FLAG;
                 }
                 if (webEx != null)
                 {
@@ -416,7 +417,7 @@ namespace BraraVel.Common_Util
                         {
                             Msg_Info loaded_info = new Msg_Info();
                             loaded_info.Hwnd = m_info.main_handle;
-                            loaded_info.MSG_FLAG = 41017;
+                            loaded_info.MSG_FLAG = CONST_MAP.MAIN_FORM_HIDE_LOADING_FLAG;
                             BraraVel.MSG_Form.Send_MSG(loaded_info);
                         }
                         MSG_Form.Send_MSG(m_info);
@@ -431,7 +432,7 @@ namespace BraraVel.Common_Util
                         {
                             Msg_Info loaded_info = new Msg_Info();
                             loaded_info.Hwnd = m_info.main_handle;
-                            loaded_info.MSG_FLAG = 41017;
+                            loaded_info.MSG_FLAG = CONST_MAP.MAIN_FORM_HIDE_LOADING_FLAG;
                             BraraVel.MSG_Form.Send_MSG(loaded_info);
                         }
                         MSG_Form.Send_MSG(m_info);
@@ -445,7 +446,7 @@ namespace BraraVel.Common_Util
                     {
                         Msg_Info loaded_info = new Msg_Info();
                         loaded_info.Hwnd = m_info.main_handle;
-                        loaded_info.MSG_FLAG = 41017;
+                        loaded_info.MSG_FLAG = CONST_MAP.MAIN_FORM_HIDE_LOADING_FLAG;
                         BraraVel.MSG_Form.Send_MSG(loaded_info);
                     }
                     MSG_Form.Send_MSG(m_info);

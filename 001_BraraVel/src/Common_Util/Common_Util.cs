@@ -1420,7 +1420,7 @@ namespace BraraVel.Common_Util
             Msg_Info mf = new Msg_Info();
             mf.Hwnd = (IntPtr)dp["handle"];
             // The message text is the error message and the trace separated by a newline.
-            mf.MSG_FLAG = 41109;
+            mf.MSG_FLAG = CONST_MAP.SHOW_SPECIAL_ERROR_MSG_FLAG;
             mf.L_param.rt_msg = dp["msg"].ToString() + "\n" + dp["trace"].ToString();
 
             MSG_Form.Send_MSG(mf);

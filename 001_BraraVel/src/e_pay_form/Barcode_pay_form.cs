@@ -53,9 +53,9 @@ namespace BraraVel.e_pay_form
         private Label wait_label;
 
         /// <summary>
-        /// Custom message ids are handled here and return without reaching base.WndProc. 40980 and
-        /// 40981 are the MSG_FLAG values set for the charge and poll requests below, and 40983 is
-        /// the PROGRESS_FLAG.
+        /// Custom message ids are handled here and return without reaching base.WndProc.
+        /// SCAN_CLIENT_PAY_RT and CHECK_ORDER_STATUO_RT are the MSG_FLAG values set for the charge
+        /// and poll requests below, and UPD_UI_PROGRESS is the PROGRESS_FLAG.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
@@ -68,7 +68,7 @@ namespace BraraVel.e_pay_form
                 /**
              * POST 消息PUT回
              * **/
-                case 40980:
+                case (int)MSG_FLAG.SCAN_CLIENT_PAY_RT:
                     // Reply to the charge request. orderStatus 1 hands over to polling, and 2
                     // closes this dialog after the success countdown starts. Any other status, a
                     // non-zero rt_code or code closes this dialog and outer_ats.
@@ -143,7 +143,7 @@ namespace BraraVel.e_pay_form
                     /***
                  * 状态查询 PUT 回
                  * ***/
-                case 40981:
+                case (int)MSG_FLAG.CHECK_ORDER_STATUO_RT:
                     // Reply to a status poll. Status 1 starts another poll thread, so polling goes
                     // on, one second apart, for as long as the service keeps answering 1; a failed
                     // request is asked again too. Any other status ends the payment.
@@ -196,19 +196,19 @@ namespace BraraVel.e_pay_form
                         Order_statu_poll_check();
                     }
                     return;
-                case 40982:
+                case (int)MSG_FLAG.TEST_MSG:
                     bar_code_edit.Text = "12345678912346578911111111\r";
                     return;
 
                     /***进度条更新***/
-                case 40983:
+                case (int)MSG_FLAG.UPD_UI_PROGRESS:
                     var msg_lparam = (MSG_Lparam) m.GetLParam(typeof (MSG_Lparam));
                     // For progress messages rt_code carries the percent, not a status. A value of
                     // 0 draws no bar, because panel6_Paint skips it.
                     global_percent = msg_lparam.rt_code;
                     panel6.Invalidate(); //刷新进度条
                     return;
-                case 41014:
+                case (int)MSG_FLAG.E_PAY_TO_UPD_FORM_POS:
                     Activate();
                     return;
             }
@@ -393,11 +393,11 @@ namespace BraraVel.e_pay_form
 
                     var m_info = new Msg_Info();
                     m_info.HAS_PROGRESS = true;
-                    m_info.PROGRESS_FLAG = 40983;
+                    m_info.PROGRESS_FLAG = (int)MSG_FLAG.UPD_UI_PROGRESS;
                     // Replies come back as window messages to this handle, not as return values,
                     // which is why the result handling lives in WndProc.
                     m_info.Hwnd = Handle;
-                    m_info.MSG_FLAG = 40980;
+                    m_info.MSG_FLAG = (int)MSG_FLAG.SCAN_CLIENT_PAY_RT;
                     m_info.SHOW_LOADING = false;
 
                     var ct = new Common_Thread();
@@ -410,7 +410,7 @@ namespace BraraVel.e_pay_form
                         Msg_Info m_info_main;
                         m_info_main = new Msg_Info();
                         m_info_main.Hwnd = main_page_form.Handle;
-                        m_info_main.MSG_FLAG = 41011;
+                        m_info_main.MSG_FLAG = (int)MSG_FLAG.AUTO_GET_BAR_CODE_TO_UPD_MAIN;
                         m_info_main.W_param = 0;
                         m_info_main.L_param.rt_msg = inner_bar_code_str;
                         MSG_Form.Send_MSG(m_info_main);
@@ -454,7 +454,7 @@ namespace BraraVel.e_pay_form
             var m_info = new Msg_Info();
             var o_dic = (Dictionary<string, object>) o;
             m_info.Hwnd = (IntPtr) o_dic["handle"];
-            m_info.MSG_FLAG = 40981;
+            m_info.MSG_FLAG = (int)MSG_FLAG.CHECK_ORDER_STATUO_RT;
             m_info.SHOW_LOADING = false;
 
             var ct = new Common_Thread();
@@ -481,7 +481,7 @@ namespace BraraVel.e_pay_form
             var o_dic = (Dictionary<string, object>) o;
             var m_info = new Msg_Info();
             m_info.Hwnd = (IntPtr) o_dic["handle"];
-            m_info.MSG_FLAG = 40982;
+            m_info.MSG_FLAG = (int)MSG_FLAG.TEST_MSG;
             MSG_Form.Send_MSG(m_info);
         }
 

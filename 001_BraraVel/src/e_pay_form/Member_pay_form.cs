@@ -30,10 +30,11 @@ namespace BraraVel.e_pay_form
 
         protected override void WndProc(ref Message m)
         {
-            // 40978 and 40984 are the MSG_FLAG values set in common_to_member_pay, 40981 the status
-            // asked by order_poll_res_fun. They are handled here and not passed to base.WndProc;
-            // every other message goes to the base.
-            if (m.Msg == 40978)
+            // MEMBER_DETAIL_FLAG and MEMBER_PAY_FLAG are the MSG_FLAG values set in
+            // common_to_member_pay, QUERY_ORDER_STATU_FLAG the status asked by order_poll_res_fun.
+            // They are handled here and not passed to base.WndProc; every other message goes to the
+            // base.
+            if (m.Msg == CONST_MAP.MEMBER_DETAIL_FLAG)
             {
                 bool member_suc = false;
                 MSG_Lparam _MSG_Lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
@@ -93,7 +94,7 @@ namespace BraraVel.e_pay_form
 
 
             }
-            else if (m.Msg == 40984)
+            else if (m.Msg == CONST_MAP.MEMBER_PAY_FLAG)
             {
                 MSG_Lparam _MSG_Lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                 if (_MSG_Lparam.rt_code == 0)
@@ -133,7 +134,7 @@ namespace BraraVel.e_pay_form
 
                 }
             }
-            else if (m.Msg == 40981)
+            else if (m.Msg == CONST_MAP.QUERY_ORDER_STATU_FLAG)
             {
                 // the pending charge's status: 2 ends the payment, 1 (or a failed request) asks again
                 MSG_Lparam _MSG_Lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
@@ -259,8 +260,9 @@ namespace BraraVel.e_pay_form
 
         /// <summary>
         /// This is a two-step flow on the same button. While inner_query_suc is false it queries
-        /// the member (40978). After a successful query it charges (40984). An empty code, or a
-        /// saved style other than "0" or "1", only shows error_label and sends nothing.
+        /// the member (MEMBER_DETAIL_FLAG). After a successful query it charges (MEMBER_PAY_FLAG).
+        /// An empty code, or a saved style other than "0" or "1", only shows error_label and sends
+        /// nothing.
         /// </summary>
         public void common_to_member_pay()
         {
@@ -313,7 +315,7 @@ namespace BraraVel.e_pay_form
                     }
 
                     d_map.Add("memberId", Code);
-                    m_inf.MSG_FLAG = 40978;
+                    m_inf.MSG_FLAG = CONST_MAP.MEMBER_DETAIL_FLAG;
 
 
 
@@ -346,7 +348,7 @@ namespace BraraVel.e_pay_form
 
 
 
-                    m_inf.MSG_FLAG = 40984;
+                    m_inf.MSG_FLAG = CONST_MAP.MEMBER_PAY_FLAG;
 
                 }
 
@@ -473,7 +475,7 @@ namespace BraraVel.e_pay_form
 
         /// <summary>
         /// This runs on the worker thread. It waits 1 s, then sends one status query for
-        /// global_trade_order_id, reported to hWnd as 40981.
+        /// global_trade_order_id, reported to hWnd as QUERY_ORDER_STATU_FLAG.
         /// </summary>
         public void order_poll_res_fun(object o)
         {
@@ -493,7 +495,7 @@ namespace BraraVel.e_pay_form
 
 
             m_inf.Hwnd = hWnd;
-            m_inf.MSG_FLAG = 40981;
+            m_inf.MSG_FLAG = CONST_MAP.QUERY_ORDER_STATU_FLAG;
             Dictionary<String, String> d_map = new Dictionary<String, String>();
 
             d_map.Add("tradeOrderId", global_trade_order_id);

@@ -303,7 +303,7 @@ namespace BraraVel.hotkey
 
             // The flag and the rt_code values must match what the receiver of this message
             // expects.
-            m.MSG_FLAG = 41219;
+            m.MSG_FLAG = CONST_MAP.CHANGE_HOT_KEY_AFTER_SHOW_MP_FLAG;
             MSG_Form.Send_MSG(m);
         }
 

@@ -26,7 +26,7 @@ namespace BraraVel.member
         {
             switch (m.Msg)
             {
-                case 40962:  //添加会员 
+                case CONST_MAP.ADD_NEW_MEMBER_FLAG:  //添加会员 
                     {
                         MSG_Lparam lpa= (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                         // A non-zero rt_code shows nothing and does not refresh the list.
@@ -55,7 +55,7 @@ namespace BraraVel.member
                         }
                         break;
                     }
-                case 40976:  //修改会员 
+                case CONST_MAP.UPD_MEMBER_FLAG:  //修改会员 
                     {
                         MSG_Lparam lpa = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                         if (lpa.rt_code == 0)
@@ -251,7 +251,7 @@ namespace BraraVel.member
             if(mib == null)   //添加请求
             {
                 Msg_Info mi = new Msg_Info();
-                mi.MSG_FLAG = 40962;
+                mi.MSG_FLAG = CONST_MAP.ADD_NEW_MEMBER_FLAG;
                 mi.Hwnd = this.Handle;
                 Dictionary<String, String> dic = new Dictionary<String, String>();
                 dic.Add("memberName", member_name);
@@ -267,7 +267,7 @@ namespace BraraVel.member
                 ct.Para_map = dic;
 
                 // SEND_URL returns before the server answers. The result arrives later in WndProc
-                // as 40962.
+                // as ADD_NEW_MEMBER_FLAG.
                 ct.SEND_URL();
 
             }
@@ -277,7 +277,7 @@ namespace BraraVel.member
                 String input_statu = Settings.Default.temp_sel_statu;
                 Msg_Info mi = new Msg_Info();
                 mi.Hwnd = this.Handle;
-                mi.MSG_FLAG = 40976;
+                mi.MSG_FLAG = CONST_MAP.UPD_MEMBER_FLAG;
                 Common_Thread ct = new Common_Thread();
                 ct.M_info = mi;
                 ct.Url = "https://pay-api.example/api/member/update";
@@ -292,7 +292,7 @@ namespace BraraVel.member
                 dic.Add("birthDay", birth_day );
                 dic.Add("remark", memo);
                 ct.Para_map = dic;
-                // The result arrives later in WndProc as 40976.
+                // The result arrives later in WndProc as UPD_MEMBER_FLAG.
                 ct.SEND_URL();
             }
         }

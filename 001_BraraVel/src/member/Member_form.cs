@@ -40,7 +40,7 @@ namespace BraraVel.member
             {
                 // This handles the reply to load_member_show_data. A nonzero rt_code is dropped
                 // without a message, and only a parsed code of 0 refreshes the list.
-                case 40969:
+                case CONST_MAP.MEMBER_LIST_FLAG:
                     MSG_Lparam msg_lp = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                     Member_rt_bean mrb = new Member_rt_bean();
                     if (msg_lp.rt_code == 0)
@@ -66,7 +66,7 @@ namespace BraraVel.member
                     break;
                 // This handles the reply that opens Member_base_detail_form modally. ShowDialog
                 // blocks here until that form closes.
-                case 40977:
+                case CONST_MAP.MEMBER_BASE_DETAIL_FLAG:
                     MSG_Lparam msg_lpbd = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                     if (msg_lpbd.rt_code == 0)
                     {
@@ -86,7 +86,7 @@ namespace BraraVel.member
                     }
                     break;
                 // This handles the reply to to_member_detail_res_fun.
-                case 40978:
+                case CONST_MAP.MEMBER_DETAIL_FLAG:
                     MSG_Lparam msg_lpd = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                     if (msg_lpd.rt_code == 0)
                     {
@@ -391,7 +391,7 @@ namespace BraraVel.member
             Msg_Info m_info = new Msg_Info();
             // The flag must match the case in WndProc, because the reply is posted to this
             // window's handle under this message number.
-            m_info.MSG_FLAG = 40969;
+            m_info.MSG_FLAG = CONST_MAP.MEMBER_LIST_FLAG;
             m_info.Hwnd = this.Handle;
             m_info.SHOW_LOADING = false;
             Common_Thread ct = new Common_Thread();
@@ -823,13 +823,13 @@ namespace BraraVel.member
         {
             Control send = (Control)sender;
             // The last control in the row is the hidden member id label. The reply comes back as
-            // message 40978, which WndProc turns into a modal Member_detail_form.
+            // message MEMBER_DETAIL_FLAG, which WndProc turns into a modal Member_detail_form.
             Control ct_copy = send.Parent.Controls[send.Parent.Controls.Count - 1];
             string id = ct_copy.Text;
             Dictionary<string, string> d_pm = new Dictionary<string, string>();
             d_pm.Add("memberId", id);
             Msg_Info m_info = new Msg_Info();
-            m_info.MSG_FLAG = 40978;
+            m_info.MSG_FLAG = CONST_MAP.MEMBER_DETAIL_FLAG;
             m_info.Hwnd = this.Handle;
             Common_Thread ct = new Common_Thread();
             ct.M_info = m_info;

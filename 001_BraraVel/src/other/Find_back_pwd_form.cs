@@ -60,7 +60,7 @@ namespace BraraVel.other
                 {
                     Hwnd = hwnd,
                     L_param = { rt_code = i },
-                    MSG_FLAG = 0xa007
+                    MSG_FLAG = CONST_MAP.SMS_DELAY_FLAG
                 };
                 MSG_Form.Send_MSG(msg_Infor);
             }
@@ -404,7 +404,7 @@ namespace BraraVel.other
                             in_use = true;
                             Msg_Info msg_info = new Msg_Info
                             {
-                                MSG_FLAG = 0xa008,
+                                MSG_FLAG = CONST_MAP.FIND_BACK_PWD_FLAG,
                                 Hwnd = base.Handle
                             };
                             Dictionary<string, string> dictionary = new Dictionary<string, string>();
@@ -448,7 +448,7 @@ namespace BraraVel.other
                     dictionary.Add("belongUsername", str2);
                     Msg_Info msg_info = new Msg_Info
                     {
-                        MSG_FLAG = 0xa006,
+                        MSG_FLAG = CONST_MAP.FORGET_SMS_FLAG,
                         Hwnd = base.Handle
                     };
                     new Common_Thread
@@ -508,7 +508,7 @@ namespace BraraVel.other
         {
             switch (m.Msg)
             {
-                case 0xa006:
+                case CONST_MAP.FORGET_SMS_FLAG:
                     {
                         MSG_Lparam lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                         Common_rt_bean obj2 = new Common_rt_bean();
@@ -543,7 +543,7 @@ namespace BraraVel.other
                         }
                         break;
                     }
-                case 0xa007:
+                case CONST_MAP.SMS_DELAY_FLAG:
                     {
                         MSG_Lparam lparam2 = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                         if (lparam2.rt_code >= 0)
@@ -559,7 +559,7 @@ namespace BraraVel.other
                         }
                         break;
                     }
-                case 0xa008:
+                case CONST_MAP.FIND_BACK_PWD_FLAG:
                     {
                         MSG_Lparam lparam3 = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                         Common_rt_bean bean2 = new Common_rt_bean();

@@ -100,7 +100,7 @@ namespace BraraVel.other
         private void upd_panel_click(object sender, EventArgs e)
         {
             Msg_Info mi = new Msg_Info();
-            mi.MSG_FLAG = 41028;
+            mi.MSG_FLAG = CONST_MAP.CHECK_UPDATE_FLAG;
             mi.Hwnd = this.Handle;
 
             Result_Data config_kv = new Result_Data();
@@ -123,7 +123,7 @@ namespace BraraVel.other
         }
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == 41028)
+            if (m.Msg == CONST_MAP.CHECK_UPDATE_FLAG)
             {
                 MSG_Lparam ls = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
 

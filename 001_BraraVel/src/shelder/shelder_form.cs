@@ -23,7 +23,7 @@ namespace BraraVel.shelder
             {
                 // Raised by send_close_msg after the delay. The linked transaction window is
                 // closed first, skipped when absent or already disposed, then this overlay.
-                case 41013:
+                case CONST_MAP.CLOSE_SHELDER_FLAG:
                     {
                         if (this.out_atf != null)
                         {
@@ -94,7 +94,7 @@ namespace BraraVel.shelder
         {
             Msg_Info msg_info = new Msg_Info();
             msg_info.Hwnd = hwnd;
-            msg_info.MSG_FLAG = 41013;
+            msg_info.MSG_FLAG = CONST_MAP.CLOSE_SHELDER_FLAG;
             MSG_Form.Send_MSG(msg_info);
         }
         private void shelder_form_Paint(object sender, PaintEventArgs e)

@@ -215,11 +215,12 @@ namespace BraraVel.trade {
             MSG_Lparam tmp_mlp6;
             BraraVel.entity.Common_rt_bean tmp_crb;
             int tmp_msg = m.Msg;
-            // The numbers and their senders: 40985 is the list from load_trade_show_data, 41001
-            // the totals from into_statistics_logic, 40993 the detail from
-            // trade_detail_ope_res_fun, 40992 the sync from syn_order_statu, 41027 the print from
-            // order_print_thread_fun, and 41013 comes from close_shelder_res_fun.
-            if ((tmp_msg == 40985)) {
+            // The flags and their senders: TRADE_LIST_FLAG is the list from load_trade_show_data,
+            // TRADE_DATA_STATISTICS_FLAG the totals from into_statistics_logic,
+            // TRADER_ORDER_DETAIL_FLAG the detail from trade_detail_ope_res_fun,
+            // ASYN_TRADE_STATU_FLAG the sync from syn_order_statu, CLOUD_PRINT_FLAG the print from
+            // order_print_thread_fun, and CLOSE_SHELDER_FLAG comes from close_shelder_res_fun.
+            if ((tmp_msg == CONST_MAP.TRADE_LIST_FLAG)) {
                 // 请求列表
                 tmp_mlp = ((MSG_Lparam)(m.GetLParam(typeof(MSG_Lparam))));
                 tmp_trb = new BraraVel.entity.Trade_rt_bean();
@@ -246,7 +247,7 @@ namespace BraraVel.trade {
                     }
                 }
             }
-            else if ((tmp_msg == 41001)) {
+            else if ((tmp_msg == CONST_MAP.TRADE_DATA_STATISTICS_FLAG)) {
                 // 统计
                 tmp_mlp2 = ((MSG_Lparam)(m.GetLParam(typeof(MSG_Lparam))));
                 tmp_tsrb = new BraraVel.entity.Trade_statistis_rt_bean();
@@ -269,7 +270,7 @@ namespace BraraVel.trade {
                     }
                 }
             }
-            else if ((tmp_msg == 40993)) {
+            else if ((tmp_msg == CONST_MAP.TRADER_ORDER_DETAIL_FLAG)) {
                 // 交易详情
                 tmp_mlp3 = ((MSG_Lparam)(m.GetLParam(typeof(MSG_Lparam))));
                 tmp_tdr = new BraraVel.entity.Trade_detail_rt_bean();
@@ -288,11 +289,11 @@ namespace BraraVel.trade {
                     }
                 }
             }
-            else if ((tmp_msg == 41013)) {
+            else if ((tmp_msg == CONST_MAP.CLOSE_SHELDER_FLAG)) {
                 // Hides the overlay placed by prev_send_set_shelder.
                 shelder_panel.Visible = false;
             }
-            else if ((tmp_msg == 40992)) {
+            else if ((tmp_msg == CONST_MAP.ASYN_TRADE_STATU_FLAG)) {
                 // 同步订单接口
                 tmp_mlp4 = ((MSG_Lparam)(m.GetLParam(typeof(MSG_Lparam))));
                 if ((tmp_mlp4.rt_code == 0)) {
@@ -392,7 +393,7 @@ namespace BraraVel.trade {
                     }
                 }
             }
-            else if ((tmp_msg == 41027))
+            else if ((tmp_msg == CONST_MAP.CLOUD_PRINT_FLAG))
             {
                 tmp_mlp6 = ((MSG_Lparam)(m.GetLParam(typeof(MSG_Lparam))));
                 if ((tmp_mlp6.rt_code == 0))
@@ -684,7 +685,7 @@ namespace BraraVel.trade {
             Msg_Info tmp_minfo = new Msg_Info();
             tmp_minfo.Hwnd = this.Handle;
             tmp_minfo.SHOW_LOADING = false;
-            tmp_minfo.MSG_FLAG = 40985;
+            tmp_minfo.MSG_FLAG = CONST_MAP.TRADE_LIST_FLAG;
             
             BraraVel.Common_Util.Common_Thread tmp_it = new BraraVel.Common_Util.Common_Thread();
             tmp_it.Para_map = prarm_in_map;
@@ -853,7 +854,7 @@ namespace BraraVel.trade {
         
         /// <summary>
         /// Covers show_data_view with an opaque panel of the same size and place. It is created
-        /// once and reused, and 41013 hides it.
+        /// once and reused, and CLOSE_SHELDER_FLAG hides it.
         /// </summary>
         private void prev_send_set_shelder() {
             if (((shelder_panel == null) 
@@ -1166,8 +1167,8 @@ namespace BraraVel.trade {
         }
         
         /// <summary>
-        /// Runs on a worker thread. After 500 ms it sends 41013 to the form, whose WndProc hides
-        /// shelder_panel.
+        /// Runs on a worker thread. After 500 ms it sends CLOSE_SHELDER_FLAG to the form, whose
+        /// WndProc hides shelder_panel.
         /// </summary>
         public void close_shelder_res_fun(object o)
         {
@@ -1176,7 +1177,7 @@ namespace BraraVel.trade {
             IntPtr tmp_iptr = (IntPtr)tmp_od["handle"];
 
             Msg_Info tmp_mi = new Msg_Info();
-            tmp_mi.MSG_FLAG = 41013;
+            tmp_mi.MSG_FLAG = CONST_MAP.CLOSE_SHELDER_FLAG;
             tmp_mi.Hwnd = tmp_iptr;
 
             MSG_Form.Send_MSG(tmp_mi);
@@ -1275,8 +1276,9 @@ namespace BraraVel.trade {
         
         // 进入统计逻辑
         public void into_statistics_logic() {
-            // A new TSFUB is made per click. The 41001 reply adds totals to it and passes it to
-            // Trade_statistic_form, so the reply always refers to the latest request's filters.
+            // A new TSFUB is made per click. The TRADE_DATA_STATISTICS_FLAG reply adds totals to it
+            // and passes it to Trade_statistic_form, so the reply always refers to the latest
+            // request's filters.
             TSFUB = new BraraVel.entity.Trade_statistics_form_use_bean();
             // Same filters as load_trade_show_data, without page or limit. Each absent filter is
             // recorded as "全部" for display.
@@ -1339,7 +1341,7 @@ namespace BraraVel.trade {
             }
             Msg_Info tmp_minfo = new Msg_Info();
             tmp_minfo.Hwnd = this.Handle;
-            tmp_minfo.MSG_FLAG = 41001;
+            tmp_minfo.MSG_FLAG = CONST_MAP.TRADE_DATA_STATISTICS_FLAG;
             BraraVel.Common_Util.Common_Thread tmp_it = new BraraVel.Common_Util.Common_Thread();
             tmp_it.Para_map = prarm_in_map;
             tmp_it.M_info = tmp_minfo;
@@ -1362,8 +1364,8 @@ namespace BraraVel.trade {
                 if (((sylf == null)
                     || (sylf.IsDisposed == true)))
                 {
-                    // sylf is reused while it exists, and the 40992 branch closes it on every
-                    // ending outcome.
+                    // sylf is reused while it exists, and the ASYN_TRADE_STATU_FLAG branch closes
+                    // it on every ending outcome.
                     sylf = new SYN_ORDER_LOADING_FORM();
                 }
                
@@ -1399,8 +1401,8 @@ namespace BraraVel.trade {
             Dictionary<string , object> tmp_d = new Dictionary<string, object>();
             tmp_d.Add("handle", this.Handle);
             tmp_d.Add("tradeOrderId", order_id);
-            // The print request is sent from a new thread. Its reply arrives as 41027 and shows a
-            // success or error message.
+            // The print request is sent from a new thread. Its reply arrives as CLOUD_PRINT_FLAG
+            // and shows a success or error message.
             ParameterizedThreadStart tmp_pt = new ParameterizedThreadStart(order_print_thread_fun);
             Thread tmp_th = new Thread(tmp_pt);
             tmp_th.Start(tmp_d);
@@ -1416,7 +1418,7 @@ namespace BraraVel.trade {
             string tmp_order_id = tmp_d["tradeOrderId"].ToString();
             Msg_Info mi = new Msg_Info();
             mi.Hwnd = rec_ptr;
-            mi.MSG_FLAG = 41027;
+            mi.MSG_FLAG = CONST_MAP.CLOUD_PRINT_FLAG;
             Dictionary<string, string> tpmd = new Dictionary<string, string>();
             tpmd.Add("tradeOrderId", tmp_order_id);
             BraraVel.Common_Util.Common_Thread tmp_ct = new BraraVel.Common_Util.Common_Thread();
@@ -1469,7 +1471,8 @@ namespace BraraVel.trade {
         }
         
         /// <summary>
-        /// The reply comes back as 40993 and opens Member_consume_detail_form modally.
+        /// The reply comes back as TRADER_ORDER_DETAIL_FLAG and opens Member_consume_detail_form
+        /// modally.
         /// </summary>
         public void trade_detail_ope_res_fun(object sender, System.EventArgs e) {
             System.Windows.Forms.Control tmp_c = ((System.Windows.Forms.Control)(sender));
@@ -1483,7 +1486,7 @@ namespace BraraVel.trade {
             prarm_in_map.Add("tradeOrderId", order_id);
             Msg_Info tmp_minfo = new Msg_Info();
             tmp_minfo.Hwnd = this.Handle;
-            tmp_minfo.MSG_FLAG = 40993;
+            tmp_minfo.MSG_FLAG = CONST_MAP.TRADER_ORDER_DETAIL_FLAG;
             BraraVel.Common_Util.Common_Thread tmp_it = new BraraVel.Common_Util.Common_Thread();
             tmp_it.M_info = tmp_minfo;
             tmp_it.Para_map = prarm_in_map;
@@ -1492,8 +1495,8 @@ namespace BraraVel.trade {
         }
         
         /// <summary>
-        /// Each call starts one thread that sends one query a second later. Each reply at 40992
-        /// decides whether to call this again.
+        /// Each call starts one thread that sends one query a second later. Each reply at
+        /// ASYN_TRADE_STATU_FLAG decides whether to call this again.
         /// </summary>
         public void poll_asyn_fun()
         {
@@ -1525,7 +1528,7 @@ namespace BraraVel.trade {
             System.Collections.Generic.Dictionary<string, string> prarm_in_map = new System.Collections.Generic.Dictionary<string, string>();
             prarm_in_map.Add("tradeOrderId", global_asyn_order_id);
             Msg_Info tmp_minfo = new Msg_Info();
-            tmp_minfo.MSG_FLAG = 40992;
+            tmp_minfo.MSG_FLAG = CONST_MAP.ASYN_TRADE_STATU_FLAG;
             tmp_minfo.Hwnd = handle;
             BraraVel.Common_Util.Common_Thread tmp_it = new BraraVel.Common_Util.Common_Thread();
             tmp_it.M_info = tmp_minfo;

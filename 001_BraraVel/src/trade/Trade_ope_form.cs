@@ -26,7 +26,7 @@ namespace BraraVel.trade
         {
             switch (m.Msg)
             {
-                case 40992:
+                case CONST_MAP.ASYN_TRADE_STATU_FLAG:
                     MSG_Lparam lpar = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                     if (lpar.rt_code == 0)
                     {
@@ -53,7 +53,7 @@ namespace BraraVel.trade
                     }
                     break;
 
-                case 40993:
+                case CONST_MAP.TRADER_ORDER_DETAIL_FLAG:
                     MSG_Lparam lpar1 = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
                     if (lpar1.rt_code == 0)
                     {
@@ -145,7 +145,7 @@ namespace BraraVel.trade
         }
 
         /// <summary>
-        /// Handle is passed so the reply arrives as message 40993 in WndProc.
+        /// Handle is passed so the reply arrives as message TRADER_ORDER_DETAIL_FLAG in WndProc.
         /// </summary>
         public void to_trade_detail_page()
         {
@@ -155,7 +155,7 @@ namespace BraraVel.trade
 
             Msg_Info m_info = new Msg_Info();
             m_info.Hwnd = Handle;
-            m_info.MSG_FLAG = 40993;
+            m_info.MSG_FLAG = CONST_MAP.TRADER_ORDER_DETAIL_FLAG;
 
             Common_Thread s_thread = new Common_Thread();
             s_thread.M_info = m_info;
@@ -218,7 +218,7 @@ namespace BraraVel.trade
 
         /// <summary>
         /// This is also called from the polling thread after its delay, and the reply arrives as
-        /// message 40992.
+        /// message ASYN_TRADE_STATU_FLAG.
         /// </summary>
         public void syn_order_statu()
         {
@@ -227,7 +227,7 @@ namespace BraraVel.trade
             posdic.Add("tradeOrderId", sel_row_res_data.tradeOrderId);
 
             Msg_Info m_info = new Msg_Info();
-            m_info.MSG_FLAG = 40992;
+            m_info.MSG_FLAG = CONST_MAP.ASYN_TRADE_STATU_FLAG;
             m_info.Hwnd = ope_hwnd;
 
             //通过线程发送 post请求...
