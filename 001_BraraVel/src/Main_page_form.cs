@@ -1147,7 +1147,7 @@ namespace BraraVel
                     x = Common_Util.Common_Util.remove_surplus_0(x);
                     if (x.IndexOf(".") == -1)
                     {
-                        if (double.Parse(x) <= 1000000)
+                        if (double.Parse(x) <= CONST_MAP.MAX_PAY_VALUE)
                         {
                             show_pay_edit.Text = x;
                         }
@@ -1160,7 +1160,7 @@ namespace BraraVel
                     }
                     else
                     {
-                        if (double.Parse(x) <= 1000000)
+                        if (double.Parse(x) <= CONST_MAP.MAX_PAY_VALUE)
                         {
                             String bdp = x.Substring(0, x.IndexOf("."));
                             String adp = x.Substring(x.IndexOf("."));
@@ -1239,7 +1239,7 @@ namespace BraraVel
                     x = Common_Util.Common_Util.remove_surplus_0(x);
                     if (x.IndexOf(".") == -1)
                     {
-                        if (double.Parse(x) <= 1000000)
+                        if (double.Parse(x) <= CONST_MAP.MAX_PAY_VALUE)
                         {
                             real_pay_edit.Text = x;
                         }
@@ -1251,7 +1251,7 @@ namespace BraraVel
                     }
                     else
                     {
-                        if (double.Parse(x) <= 1000000)
+                        if (double.Parse(x) <= CONST_MAP.MAX_PAY_VALUE)
                         {
 
                             String bdp = x.Substring(0, x.IndexOf("."));

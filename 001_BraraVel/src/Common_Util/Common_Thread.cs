@@ -203,8 +203,8 @@ namespace BraraVel.Common_Util
                     request = (HttpWebRequest)WebRequest.Create(url);
                 }
                 // 60 000 ms applies both to getting the response and to each stream read or write.
-                request.Timeout = 60000;
-                request.ReadWriteTimeout = 60000;
+                request.Timeout = CONST_MAP.URL_CONN_TIME_OUT;
+                request.ReadWriteTimeout = CONST_MAP.URL_READ_TIME_OUT;
                 request.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,image/webp,image/apng,*/*;q=0.8";
                 if (!m_info.with_byte_para)
                 {

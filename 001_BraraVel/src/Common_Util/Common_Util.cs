@@ -941,7 +941,7 @@ namespace BraraVel.Common_Util
         public static Boolean check_pwd(String pwd) {
             // The length is measured after trimming and must be between 8 and 16 inclusive. Null
             // gives false.
-            if (pwd != null && pwd.Trim().Length >= 8 && pwd.Trim().Length <= 16)
+            if (pwd != null && pwd.Trim().Length >= CONST_MAP.min_pwd_size && pwd.Trim().Length <= CONST_MAP.max_pwd_size)
             {
                 return true;
             }
@@ -1168,7 +1168,7 @@ namespace BraraVel.Common_Util
             Boolean rt = false;
             if (check_float(amount))
             {
-                if (decimal.Parse(amount) >= decimal.Parse("0.01"))
+                if (decimal.Parse(amount) >= decimal.Parse(CONST_MAP.min_amount))
                 {
                     rt = true;
                 }

@@ -496,7 +496,7 @@ namespace BraraVel.member
                     {
                         o_count++;
                         Panel p = new Panel();
-                        p.Width = show_header_panel.Width - 18;
+                        p.Width = show_header_panel.Width - CONST_MAP.DEF_SCROLL_BAR_WID;
                         p.Height = line_hei;
                         p.Font = line_font;
                         p.BackColor = Color.Transparent;

@@ -53,9 +53,9 @@ namespace BraraVel.other
         {
             // read while the form is open: it may be closed (disposed) before the count ends
             IntPtr hwnd = base.Handle;
-            for (int i = 120; i >= -1; i--)
+            for (int i = CONST_MAP.SMS_DELAY_TIME; i >= -1; i--)
             {
-                Thread.Sleep(0x3e8);
+                Thread.Sleep(1000);
                 Msg_Info msg_Infor = new Msg_Info
                 {
                     Hwnd = hwnd,
@@ -386,7 +386,7 @@ namespace BraraVel.other
                 else
                 {
                     this.check_code_error_label.Visible = false;
-                    if ((str3.Length < 8) || (str3.Length > 0x10))
+                    if ((str3.Length < CONST_MAP.min_pwd_size) || (str3.Length > CONST_MAP.max_pwd_size))
                     {
                         this.pwd_error_label.Visible = true;
                     }

@@ -84,7 +84,7 @@ namespace BraraVel.shelder
         {
             // The half-second wait runs on its own thread, so this form's thread keeps handling
             // messages meanwhile.
-            Thread.Sleep(500);
+            Thread.Sleep(CONST_MAP.CLOSE_SHELDER_TIME);
             Dictionary<string, object> para = (Dictionary<string, object>)o;
             IntPtr hwnd = (IntPtr)para["handle"];
             send_close_msg(hwnd);

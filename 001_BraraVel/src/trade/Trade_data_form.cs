@@ -942,7 +942,7 @@ namespace BraraVel.trade {
                     // Example: a header 844 wide gives rows 826 wide.
                     // adj_show_data_view_son_chs_width later sets rows to the full view width
                     // instead.
-                    tmp_line.Width = (this.show_header_panel.Width - 18);
+                    tmp_line.Width = (this.show_header_panel.Width - CONST_MAP.DEF_SCROLL_BAR_WID);
                     tmp_line.Height = 35;
                     tmp_line.BackColor = System.Drawing.Color.Transparent;
                     tmp_line.BackgroundImage = global::BraraVel.Properties.Resources.trade_line_bc;
@@ -1022,9 +1022,9 @@ namespace BraraVel.trade {
                         // 'T' becomes a space, and anything past 20 characters is cut. A value
                         // shorter than 20 is kept whole.
                         ti_create_times = ti_create_times.Replace("T", " ");
-                        if (ti_create_times.Length >= 20)
+                        if (ti_create_times.Length >= CONST_MAP.TRADE_TIME_MAX_LEN)
                         {
-                            ti_create_times = ti_create_times.Substring(0, 20);
+                            ti_create_times = ti_create_times.Substring(0, CONST_MAP.TRADE_TIME_MAX_LEN);
                         }
                         System.Windows.Forms.Label tmp_trade_time_label = new System.Windows.Forms.Label();
                         tmp_trade_time_label.Text = ti_create_times;
@@ -1172,7 +1172,7 @@ namespace BraraVel.trade {
         /// </summary>
         public void close_shelder_res_fun(object o)
         {
-            Thread.Sleep(500);
+            Thread.Sleep(CONST_MAP.CLOSE_SHELDER_TIME);
             Dictionary<string, object> tmp_od = (Dictionary<string, object>)(o);
             IntPtr tmp_iptr = (IntPtr)tmp_od["handle"];
 
