@@ -163,13 +163,13 @@ namespace BraraVel.hotkey
              // Cleared first so that a rejected key leaves nothing in the box, and so the name
              // written below is not joined to older text.
              cash_hot_edit.Text = "";
-             bool ST2 = Common_Util.Common_Util.check_hot_key_code(e);
+             bool hot_key_usefull = Common_Util.Common_Util.check_hot_key_code(e);
 
-             if (ST2)
+             if (hot_key_usefull)
              {
-                 String ss3 = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
+                 String res_name = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
                  //校验键盘码是否在 通用键盘码中
-                 if (Common_Util.Common_Util.CHECK_EMPTY(ss3))
+                 if (Common_Util.Common_Util.CHECK_EMPTY(res_name))
                  {
                      Common_Util.Common_Util.SHOW_MSG("此键码不在 通用键盘码中,请更换按键");
                      cash_hot_edit.Text = "";
@@ -177,20 +177,19 @@ namespace BraraVel.hotkey
                  }
                  // The clash check is given this field's own setting name along with the decimal
                  // key value.
-                 bool res2 = Common_Util.Common_Util.check_hot_key_in_use("cash_hot_key_code", e.KeyValue.ToString());
-                 if (res2)
+                 bool in_use = Common_Util.Common_Util.check_hot_key_in_use("cash_hot_key_code", e.KeyValue.ToString());
+                 if (in_use)
                  {
                      Common_Util.Common_Util.SHOW_MSG("此键已被其他热键占用,请更换");
                      cash_hot_edit.Text = "";
                      return;
                  }
 
-                 String ss = ss3;
-                 cash_hot_edit.Text = ss;
-                 //ss就是 res里的键码名字 保存键码字符串
+                 cash_hot_edit.Text = res_name;
+                 //res_name就是 res里的键码名字 保存键码字符串
 
                  Settings.Default.cash_hot_key_code = e.KeyValue.ToString();
-                 Settings.Default.cash_hot_key_name = ss;
+                 Settings.Default.cash_hot_key_name = res_name;
                  // The setting is written to disk at once. The running hotkeys only change after a
                  // restart, as the message below tells the user.
                  Settings.Default.Save();
@@ -227,34 +226,33 @@ namespace BraraVel.hotkey
         private void bar_code_hot_edit_KeyDown(object sender, KeyEventArgs e)
         {
             bar_code_hot_edit.Text = "";
-            bool ST2 = Common_Util.Common_Util.check_hot_key_code(e);
+            bool hot_key_usefull = Common_Util.Common_Util.check_hot_key_code(e);
 
-            if (ST2)
+            if (hot_key_usefull)
             {
                
-                String ss3 = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
+                String res_name = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
                 //校验键盘码是否在 通用键盘码中
-                if (Common_Util.Common_Util.CHECK_EMPTY(ss3))
+                if (Common_Util.Common_Util.CHECK_EMPTY(res_name))
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键码不在 通用键盘码中,请更换按键");
                     bar_code_hot_edit.Text = "";
                     return;
                 }
 
-                bool res2 = Common_Util.Common_Util.check_hot_key_in_use("barcode_hot_key_code", e.KeyValue.ToString());
-                if (res2)
+                bool in_use = Common_Util.Common_Util.check_hot_key_in_use("barcode_hot_key_code", e.KeyValue.ToString());
+                if (in_use)
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键已被其他热键占用,请更换");
                     bar_code_hot_edit.Text = "";
                     return;
                 }
 
-                String ss = ss3;
-                bar_code_hot_edit.Text = ss;
-                //ss就是 res里的键码名字 保存键码字符串
+                bar_code_hot_edit.Text = res_name;
+                //res_name就是 res里的键码名字 保存键码字符串
 
                 Settings.Default.barcode_hot_key_code = e.KeyValue.ToString();
-                Settings.Default.barcode_hot_key_name = ss;
+                Settings.Default.barcode_hot_key_name = res_name;
                 Settings.Default.Save();
 
                 start_change_thread(1);
@@ -315,20 +313,20 @@ namespace BraraVel.hotkey
         private void qr_code_hot_edit_KeyDown(object sender, KeyEventArgs e)
         {
             qr_code_hot_edit.Text = "";
-            bool ST2 = Common_Util.Common_Util.check_hot_key_code(e);
+            bool hot_key_usefull = Common_Util.Common_Util.check_hot_key_code(e);
 
-            if (ST2)
+            if (hot_key_usefull)
             {
-                String ss3 = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
+                String res_name = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
                 //校验键盘码是否在 通用键盘码中
-                if (Common_Util.Common_Util.CHECK_EMPTY(ss3))
+                if (Common_Util.Common_Util.CHECK_EMPTY(res_name))
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键码不在 通用键盘码中,请更换按键");
                     qr_code_hot_edit.Text = "";
                     return;
                 }
-                bool res2 = Common_Util.Common_Util.check_hot_key_in_use("qrcode_hot_key_code", e.KeyValue.ToString());
-                if (res2)
+                bool in_use = Common_Util.Common_Util.check_hot_key_in_use("qrcode_hot_key_code", e.KeyValue.ToString());
+                if (in_use)
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键已被其他热键占用,请更换");
                     qr_code_hot_edit.Text = "";
@@ -336,12 +334,11 @@ namespace BraraVel.hotkey
                 }
 
 
-                String ss = ss3;
-                qr_code_hot_edit.Text = ss;
-                //ss就是 res里的键码名字 保存键码字符串
+                qr_code_hot_edit.Text = res_name;
+                //res_name就是 res里的键码名字 保存键码字符串
 
                 Settings.Default.qrcode_hot_key_code = e.KeyValue.ToString();
-                Settings.Default.qrcode_hot_key_name = ss;
+                Settings.Default.qrcode_hot_key_name = res_name;
                 Settings.Default.Save();
 
                 start_change_thread(3);
@@ -369,32 +366,31 @@ namespace BraraVel.hotkey
         private void member_hot_edit_KeyDown(object sender, KeyEventArgs e)
         {
             member_hot_edit.Text = "";
-            bool ST2 = Common_Util.Common_Util.check_hot_key_code(e);
+            bool hot_key_usefull = Common_Util.Common_Util.check_hot_key_code(e);
 
-            if (ST2)
+            if (hot_key_usefull)
             {
-                String ss3 = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
+                String res_name = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
                 //校验键盘码是否在 通用键盘码中
-                if (Common_Util.Common_Util.CHECK_EMPTY(ss3))
+                if (Common_Util.Common_Util.CHECK_EMPTY(res_name))
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键码不在 通用键盘码中,请更换按键");
                     member_hot_edit.Text = "";
                     return;
                 }
-                bool res2 = Common_Util.Common_Util.check_hot_key_in_use("member_hot_key_code", e.KeyValue.ToString());
-                if (res2)
+                bool in_use = Common_Util.Common_Util.check_hot_key_in_use("member_hot_key_code", e.KeyValue.ToString());
+                if (in_use)
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键已被其他热键占用,请更换");
                     member_hot_edit.Text = "";
                     return;
                 }
 
-                String ss = ss3;
-                member_hot_edit.Text = ss;
-                //ss就是 res里的键码名字 保存键码字符串
+                member_hot_edit.Text = res_name;
+                //res_name就是 res里的键码名字 保存键码字符串
 
                 Settings.Default.member_hot_key_code = e.KeyValue.ToString();
-                Settings.Default.member_hot_key_name = ss;
+                Settings.Default.member_hot_key_name = res_name;
                 Settings.Default.Save();
 
 
@@ -413,32 +409,31 @@ namespace BraraVel.hotkey
         private void kq_hot_edit_KeyDown(object sender, KeyEventArgs e)
         {
             kq_hot_edit.Text = "";
-            bool ST2 = Common_Util.Common_Util.check_hot_key_code(e);
+            bool hot_key_usefull = Common_Util.Common_Util.check_hot_key_code(e);
 
-            if (ST2)
+            if (hot_key_usefull)
             {
-                String ss3 = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
+                String res_name = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
                 //校验键盘码是否在 通用键盘码中
-                if (Common_Util.Common_Util.CHECK_EMPTY(ss3))
+                if (Common_Util.Common_Util.CHECK_EMPTY(res_name))
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键码不在 通用键盘码中,请更换按键");
                     kq_hot_edit.Text = "";
                     return;
                 }
-                bool res2 = Common_Util.Common_Util.check_hot_key_in_use("kq_hot_key_code", e.KeyValue.ToString());
-                if (res2)
+                bool in_use = Common_Util.Common_Util.check_hot_key_in_use("kq_hot_key_code", e.KeyValue.ToString());
+                if (in_use)
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键已被其他热键占用,请更换");
                     kq_hot_edit.Text = "";
                     return;
                 }
 
-                String ss = ss3;
-                kq_hot_edit.Text = ss;
-                //ss就是 res里的键码名字 保存键码字符串
+                kq_hot_edit.Text = res_name;
+                //res_name就是 res里的键码名字 保存键码字符串
 
                 Settings.Default.kq_hot_key_code = e.KeyValue.ToString();
-                Settings.Default.kq_hot_key_name = ss;
+                Settings.Default.kq_hot_key_name = res_name;
                 Settings.Default.Save();
 
 
@@ -473,32 +468,31 @@ namespace BraraVel.hotkey
         {
             back_to_main_hot_edit.Text = "";
 
-            bool ST2 = Common_Util.Common_Util.check_hot_key_code(e);
+            bool hot_key_usefull = Common_Util.Common_Util.check_hot_key_code(e);
 
-            if (ST2)
+            if (hot_key_usefull)
             {
-                String ss3 = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
+                String res_name = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
                 //校验键盘码是否在 通用键盘码中
-                if (Common_Util.Common_Util.CHECK_EMPTY(ss3))
+                if (Common_Util.Common_Util.CHECK_EMPTY(res_name))
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键码不在 通用键盘码中,请更换按键");
                     back_to_main_hot_edit.Text = "";
                     return;
                 }
-                bool res2 = Common_Util.Common_Util.check_hot_key_in_use("back_to_main_page_hot_key_code", e.KeyValue.ToString());
-                if (res2)
+                bool in_use = Common_Util.Common_Util.check_hot_key_in_use("back_to_main_page_hot_key_code", e.KeyValue.ToString());
+                if (in_use)
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键已被其他热键占用,请更换");
                     back_to_main_hot_edit.Text = "";
                     return;
                 }
 
-                String ss = ss3;
-                back_to_main_hot_edit.Text = ss;
-                //ss就是 res里的键码名字 保存键码字符串
+                back_to_main_hot_edit.Text = res_name;
+                //res_name就是 res里的键码名字 保存键码字符串
 
                 Settings.Default.back_to_main_page_hot_key_code = e.KeyValue.ToString();
-                Settings.Default.back_to_main_page_hot_key_name = ss;
+                Settings.Default.back_to_main_page_hot_key_name = res_name;
                 Settings.Default.Save();
 
                 Common_Util.Common_Util.SHOW_MSG("热键设置成功,程序重启后生效");
@@ -525,21 +519,21 @@ namespace BraraVel.hotkey
         {
             face_pay_edit.Text = "";
 
-            bool ST2 = Common_Util.Common_Util.check_hot_key_code(e);
+            bool hot_key_usefull = Common_Util.Common_Util.check_hot_key_code(e);
 
-            if (ST2)
+            if (hot_key_usefull)
             {
-                String ss3 = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
+                String res_name = Common_Util.Common_Util.get_key_code_res_name(e.KeyValue);
                 //校验键盘码是否在 通用键盘码中
-                if (Common_Util.Common_Util.CHECK_EMPTY(ss3))
+                if (Common_Util.Common_Util.CHECK_EMPTY(res_name))
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键码不在 通用键盘码中,请更换按键");
                     face_pay_edit.Text = "";
                     return;
                 }
 
-                bool res2 = Common_Util.Common_Util.check_hot_key_in_use("fb_hot_key_code", e.KeyValue.ToString());
-                if (res2)
+                bool in_use = Common_Util.Common_Util.check_hot_key_in_use("fb_hot_key_code", e.KeyValue.ToString());
+                if (in_use)
                 {
                     Common_Util.Common_Util.SHOW_MSG("此键已被其他热键占用,请更换");
                     face_pay_edit.Text = "";
@@ -548,12 +542,10 @@ namespace BraraVel.hotkey
 
 
 
-                String ss = ss3;
-              
-                face_pay_edit.Text = ss;
+                face_pay_edit.Text = res_name;
 
                 Settings.Default.face_pay_hot_key_code = e.KeyValue.ToString();
-                Settings.Default.face_pay_hot_key_code_name = ss;
+                Settings.Default.face_pay_hot_key_code_name = res_name;
                 Settings.Default.Save();
 
                 start_change_thread(2);
