@@ -595,8 +595,6 @@ namespace BraraVel.Common_Util
             // Rejects the digit row 48–57, the keypad digits 96–105, 110 and 220 (names as in the
             // table below). Only the keys of the dictionary are used, and it is rebuilt on every
             // call.
-            Boolean rt = true;
-
             Dictionary<int,int> d_key_code_cant_hotkey = new Dictionary<int,int>();
             for (int num_code = 48; num_code <= 57; num_code++)
             {
@@ -1204,8 +1202,7 @@ namespace BraraVel.Common_Util
                 String server_base_url = Properties.Settings.Default.server_base_url;
                 PingReply pr = pi_sender.Send(CHECK_EMPTY(server_base_url) ? "www.pay-gateway.example" : new Uri(server_base_url).Host, time_out, sent_bffer, pingOptions);
                 pi_sender.Dispose();
-                string pigRS = pr.Status.ToString();
-                if (pigRS == "Success") {
+                if (pr.Status == IPStatus.Success) {
                     // the reply's TTL
                     if (pr.Options.Ttl <=30) {
                         NS = NET_STATU.NET_WAKE;

@@ -292,7 +292,6 @@ namespace BraraVel.member
             int hh = sep_page_panel.Location.Y - show_data_view.Location.Y;
             show_data_view.Width = ww;
             show_data_view.Height = hh;
-            bool hor_need = false;
             adj_show_data_view_son_chs_width();
             // Once the embedded form is disposed, this returns without repositioning it.
             if (anmf != null)
