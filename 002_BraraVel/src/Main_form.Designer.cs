@@ -50,7 +50,7 @@ namespace BraraVel
             this.pragress_panel.Name = "pragress_panel";
             this.pragress_panel.Size = new System.Drawing.Size(364, 8);
             this.pragress_panel.TabIndex = 2;
-            this.pragress_panel.Paint += new System.Windows.Forms.PaintEventHandler(this.panel1_Paint);
+            this.pragress_panel.Paint += new System.Windows.Forms.PaintEventHandler(this.pragress_panel_Paint);
             // 
             // label2
             // 
@@ -92,7 +92,7 @@ namespace BraraVel
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Main_form";
             this.Text = "Form1";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Main_form_Load);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.Main_form_Paint);
             this.main_panel.ResumeLayout(false);
             this.main_panel.PerformLayout();

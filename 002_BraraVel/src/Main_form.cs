@@ -71,7 +71,7 @@ namespace BraraVel
             this.upd_file_size = file_size;
             this.upd_new_version_sn = new_version;
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_form_Load(object sender, EventArgs e)
         {
             global_main_hwnd = base.Handle;
             Rectangle rect = Screen.GetBounds(this);
@@ -123,7 +123,7 @@ namespace BraraVel
             gra.FillRectangle(fore_brush, draw_rect);
             fore_brush.Dispose();
         }
-        private void panel1_Paint(object sender, PaintEventArgs e)
+        private void pragress_panel_Paint(object sender, PaintEventArgs e)
         {
             draw_base_progress(e.Graphics);
         }
@@ -149,17 +149,17 @@ namespace BraraVel
                 return;
             }
             bool isFinish = false;
-            string cur_dll_config_dir = Common_Util.Common_Util.Get_root_dir();
-            string cur_config_name = cur_dll_config_dir + @"\BraraVel.exe";
-            string old_config_bak_file_name = cur_dll_config_dir + @"\" + Guid.NewGuid().ToString() + @".exe";
-            string down_new_config_name = cur_dll_config_dir + @"\BraraVel.exe";
-            if (System.IO.File.Exists(cur_config_name))
+            string root_dir = Common_Util.Common_Util.Get_root_dir();
+            string cur_exe_file_name = root_dir + @"\BraraVel.exe";
+            string old_exe_bak_file_name = root_dir + @"\" + Guid.NewGuid().ToString() + @".exe";
+            string new_exe_file_name = root_dir + @"\BraraVel.exe";
+            if (System.IO.File.Exists(cur_exe_file_name))
             {
                 FileInfo _fi = new FileInfo(
-                    cur_config_name
+                    cur_exe_file_name
                     );
-                _fi.MoveTo(old_config_bak_file_name);
-                this.old_version_bak_file_name = old_config_bak_file_name;
+                _fi.MoveTo(old_exe_bak_file_name);
+                this.old_version_bak_file_name = old_exe_bak_file_name;
             }
             FileStream sw = null;
             HttpWebResponse res = null;
@@ -168,7 +168,7 @@ namespace BraraVel
             IntPtr main_hwnd = (IntPtr)_dict["handle"];
             try
             {
-                sw = new FileStream(down_new_config_name, FileMode.Create);
+                sw = new FileStream(new_exe_file_name, FileMode.Create);
                 string file_url = _dict["file_url"].ToString();
                 string file_length = _dict["file_size"].ToString();
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(file_url);
@@ -217,7 +217,6 @@ namespace BraraVel
             }
             catch (Exception e)
             {
-                string m = e.Message;
                 // the new version did not arrive whole: the old one goes back in its place
                 if (this.old_version_bak_file_name != null)
                 {
@@ -225,8 +224,8 @@ namespace BraraVel
                     {
                         sw.Close();
                     }
-                    File.Delete(down_new_config_name);
-                    File.Move(this.old_version_bak_file_name, down_new_config_name);
+                    File.Delete(new_exe_file_name);
+                    File.Move(this.old_version_bak_file_name, new_exe_file_name);
                 }
                 MessageBox.Show(e.Message);
             }
