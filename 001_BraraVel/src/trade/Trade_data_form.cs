@@ -649,11 +649,11 @@ namespace BraraVel.trade {
             // SelectedIndex -1 is not a key and throws KeyNotFoundException. Precondition:
             // init_trade_type and init_trade_statu have run.
             int tmp_int_sres_type = rec_e_type_res_code[tarde_type_combo.SelectedIndex];
-            string res_type = ((int)(tmp_int_sres_type)).ToString();
+            string res_type = tmp_int_sres_type.ToString();
             string start_time = "";
             string end_time = "";
             string order_id = trade_order_id_edit.Text.ToString().Trim();
-            string order_statu = ((int)(rec_e_order_statu_res_code[order_statu_combo.SelectedIndex])).ToString();
+            string order_statu = rec_e_order_statu_res_code[order_statu_combo.SelectedIndex].ToString();
             // stb is the object handed to SE_TIME_FORM. An empty start or end time leaves that
             // bound out of the request, so either side can be open.
             if ((BraraVel.Common_Util.Common_Util.CHECK_EMPTY(stb.start_time) == false))
@@ -863,7 +863,7 @@ namespace BraraVel.trade {
                 shelder_panel = new System.Windows.Forms.Panel();
                 member_panel.Controls.Add(shelder_panel);
             }
-            shelder_panel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+            shelder_panel.BackColor = System.Drawing.Color.FromArgb(255, 240, 240, 240);
             shelder_panel.Width = show_data_view.Width;
             shelder_panel.Height = show_data_view.Height;
             shelder_panel.Location = show_data_view.Location;
@@ -1284,12 +1284,12 @@ namespace BraraVel.trade {
             // recorded as "全部" for display.
             System.Collections.Generic.Dictionary<string, string> prarm_in_map = new System.Collections.Generic.Dictionary<string, string>();
             int tmp_int_sres_type = rec_e_type_res_code[tarde_type_combo.SelectedIndex];
-            string res_type = ((int)(tmp_int_sres_type)).ToString();
+            string res_type = tmp_int_sres_type.ToString();
             int tmp_out_res_type = rec_e_type_res_code[tarde_type_combo.SelectedIndex];
             string start_time = "";
             string end_time = "";
             string order_id = trade_order_id_edit.Text.ToString().Trim();
-            string order_statu = ((int)(rec_e_order_statu_res_code[order_statu_combo.SelectedIndex])).ToString();
+            string order_statu = rec_e_order_statu_res_code[order_statu_combo.SelectedIndex].ToString();
             int tmp_out_order_statu = rec_e_order_statu_res_code[order_statu_combo.SelectedIndex];
             if ((BraraVel.Common_Util.Common_Util.CHECK_EMPTY(stb.start_time) == false))
             {
