@@ -80,9 +80,9 @@ namespace BraraVel.other
                 base.Cursor = Cursors.SizeAll;
                 if (this.mouse_in_drag && (e.Button == MouseButtons.Left))
                 {
-                    int num = e.X - this.drag_start_point.X;
-                    int num2 = e.Y - this.drag_start_point.Y;
-                    base.Location = new Point(base.Location.X + num, base.Location.Y + num2);
+                    int gap_x = e.X - this.drag_start_point.X;
+                    int gap_y = e.Y - this.drag_start_point.Y;
+                    base.Location = new Point(base.Location.X + gap_x, base.Location.Y + gap_y);
                 }
                 this.mouse_in_drag = true;
                 if (e.Button == MouseButtons.None)
@@ -366,56 +366,56 @@ namespace BraraVel.other
 
         public void send_find_back_url()
         {
-            string text = this.phone_edit.Text.ToString().Trim();
-            string str2 = this.sms_code_edit.Text.ToString().Trim();
-            string str3 = this.new_pwd_edit.Text.ToString().Trim();
-            string str4 = this.cf_new_pwd_edit_1.Text.ToString().Trim();
-            string flag = "false";
-            string str5 = "";
-            if (Common_Util.CHECK_EMPTY(text))
+            string mobile = this.phone_edit.Text.ToString().Trim();
+            string sms_code = this.sms_code_edit.Text.ToString().Trim();
+            string new_pwd = this.new_pwd_edit.Text.ToString().Trim();
+            string cf_new_pwd = this.cf_new_pwd_edit_1.Text.ToString().Trim();
+            string isSubuser = "false";
+            string belongUsername = "";
+            if (Common_Util.CHECK_EMPTY(mobile))
             {
                 this.error_phone_label.Visible = true;
             }
             else
             {
                 this.error_phone_label.Visible = false;
-                if (Common_Util.CHECK_EMPTY(str2))
+                if (Common_Util.CHECK_EMPTY(sms_code))
                 {
                     this.check_code_error_label.Visible = true;
                 }
                 else
                 {
                     this.check_code_error_label.Visible = false;
-                    if ((str3.Length < CONST_MAP.min_pwd_size) || (str3.Length > CONST_MAP.max_pwd_size))
+                    if ((new_pwd.Length < CONST_MAP.min_pwd_size) || (new_pwd.Length > CONST_MAP.max_pwd_size))
                     {
                         this.pwd_error_label.Visible = true;
                     }
                     else
                     {
                         this.pwd_error_label.Visible = false;
-                        if (str4 != str3)
+                        if (cf_new_pwd != new_pwd)
                         {
                             this.cf_pwd_error_label.Visible = true;
                         }
                         else
                         {
                             this.cf_pwd_error_label.Visible = false;
-                            this.new_password = str3;
+                            this.new_password = new_pwd;
                             in_use = true;
                             Msg_Info msg_info = new Msg_Info
                             {
                                 MSG_FLAG = CONST_MAP.FIND_BACK_PWD_FLAG,
                                 Hwnd = base.Handle
                             };
-                            Dictionary<string, string> dictionary = new Dictionary<string, string>();
-                            dictionary.Add("mobile", text);
-                            dictionary.Add("smsCode", str2);
-                            dictionary.Add("password", str3);
-                            dictionary.Add("isSubuser", flag);
-                            dictionary.Add("belongUsername", str5);
+                            Dictionary<string, string> para_map = new Dictionary<string, string>();
+                            para_map.Add("mobile", mobile);
+                            para_map.Add("smsCode", sms_code);
+                            para_map.Add("password", new_pwd);
+                            para_map.Add("isSubuser", isSubuser);
+                            para_map.Add("belongUsername", belongUsername);
                             Common_Thread thread = new Common_Thread
                             {
-                                Para_map = dictionary,
+                                Para_map = para_map,
                                 M_info = msg_info,
                                 Url = "https://www.payservice.example/api/auth/forget/pwd_update"
                             };
@@ -431,10 +431,10 @@ namespace BraraVel.other
         {
             if (this.can_send_sms)
             {
-                string text = this.phone_edit.Text.ToString().Trim();
-                string flag = "false";
-                string str2 = "";
-                if (Common_Util.CHECK_EMPTY(text))
+                string mobile = this.phone_edit.Text.ToString().Trim();
+                string isSubuser = "false";
+                string belongUsername = "";
+                if (Common_Util.CHECK_EMPTY(mobile))
                 {
                     this.error_phone_label.Visible = true;
                 }
@@ -442,10 +442,10 @@ namespace BraraVel.other
                 {
                     this.error_phone_label.Visible = false;
                     in_use = true;
-                    Dictionary<string, string> dictionary = new Dictionary<string, string>();
-                    dictionary.Add("mobile", text);
-                    dictionary.Add("isSubuser", flag);
-                    dictionary.Add("belongUsername", str2);
+                    Dictionary<string, string> para_map = new Dictionary<string, string>();
+                    para_map.Add("mobile", mobile);
+                    para_map.Add("isSubuser", isSubuser);
+                    para_map.Add("belongUsername", belongUsername);
                     Msg_Info msg_info = new Msg_Info
                     {
                         MSG_FLAG = CONST_MAP.FORGET_SMS_FLAG,
@@ -455,7 +455,7 @@ namespace BraraVel.other
                     {
                         M_info = msg_info,
                         Url = "https://www.payservice.example/api/auth/forget/sms_send",
-                        Para_map = dictionary
+                        Para_map = para_map
                     }.SEND_URL();
                 }
             }
@@ -511,12 +511,12 @@ namespace BraraVel.other
                 case CONST_MAP.FORGET_SMS_FLAG:
                     {
                         MSG_Lparam lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
-                        Common_rt_bean obj2 = new Common_rt_bean();
+                        Common_rt_bean rt_bean = new Common_rt_bean();
                         if (lparam.rt_code == 0)
                         {
                             this.error_phone_label.Visible = true;
-                            Common_Util.PARSE_JSON_OBJ<Common_rt_bean>(lparam.rt_json, obj2);
-                            if (Common_Util.CHECK_OPE_SUCCESS<Common_rt_bean>(obj2))
+                            Common_Util.PARSE_JSON_OBJ<Common_rt_bean>(lparam.rt_json, rt_bean);
+                            if (Common_Util.CHECK_OPE_SUCCESS<Common_rt_bean>(rt_bean))
                             {
                                 this.can_send_sms = false;
                                 this.error_phone_label.ForeColor = Color.Blue;
@@ -531,7 +531,7 @@ namespace BraraVel.other
                             else
                             {
                                 this.error_phone_label.ForeColor = Color.Red;
-                                this.error_phone_label.Text = obj2.msg;
+                                this.error_phone_label.Text = rt_bean.msg;
                                 in_use = false;
                                 base.Visible = true;
                             }
@@ -545,10 +545,10 @@ namespace BraraVel.other
                     }
                 case CONST_MAP.SMS_DELAY_FLAG:
                     {
-                        MSG_Lparam lparam2 = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
-                        if (lparam2.rt_code >= 0)
+                        MSG_Lparam lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
+                        if (lparam.rt_code >= 0)
                         {
-                            this.sms_btn_label.Text = "剩余 " + lparam2.rt_code + " s";
+                            this.sms_btn_label.Text = "剩余 " + lparam.rt_code + " s";
                             this.can_send_sms = false;
                         }
                         else
@@ -561,12 +561,12 @@ namespace BraraVel.other
                     }
                 case CONST_MAP.FIND_BACK_PWD_FLAG:
                     {
-                        MSG_Lparam lparam3 = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
-                        Common_rt_bean bean2 = new Common_rt_bean();
-                        if (lparam3.rt_code == 0)
+                        MSG_Lparam lparam = (MSG_Lparam)m.GetLParam(typeof(MSG_Lparam));
+                        Common_rt_bean rt_bean = new Common_rt_bean();
+                        if (lparam.rt_code == 0)
                         {
-                            Common_Util.PARSE_JSON_OBJ<Common_rt_bean>(lparam3.rt_json, bean2);
-                            if (bean2.code == 0)
+                            Common_Util.PARSE_JSON_OBJ<Common_rt_bean>(lparam.rt_json, rt_bean);
+                            if (rt_bean.code == 0)
                             {
                                 Common_Util.AUTO_CLOSE_MSG("密码修改成功");
                                 Settings.Default.rec_user_pwd = Common_Util.protect_pwd(this.new_password);
@@ -575,7 +575,7 @@ namespace BraraVel.other
                             }
                             else
                             {
-                                Common_Util.SHOW_MSG(bean2.msg);
+                                Common_Util.SHOW_MSG(rt_bean.msg);
                                 in_use = false;
                                 base.Visible = true;
                             }
