@@ -34,7 +34,7 @@ namespace BraraVel {
                         // This dialog closes, and its FormClosed handler runs, before the
                         // application exits.
                         this.Close();
-                        main_form.GLOABL_EXIT();
+                        Main_form.GLOBAL_EXIT();
                     } else {
                         // The server's error text is shown, and the dialog closes without exiting.
                         Common_Util.Common_Util.SHOW_MSG(common_rt_bean.msg);

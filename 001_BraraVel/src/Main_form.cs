@@ -176,12 +176,6 @@ namespace BraraVel
             header_panel.Visible = false;
         }
 
-        //退出
-        public void GLOABL_EXIT()
-        {
-            GLOBAL_EXIT();
-        }
-
         //交班
         public void into_hand_over_fun()
         {

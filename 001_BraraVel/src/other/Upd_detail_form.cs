@@ -170,7 +170,7 @@ namespace BraraVel.other
                     cvi.fileSize + "$$" + cvi.versionSN;
 
             Process.Start(p);
-            this.main_form.GLOABL_EXIT();
+            Main_form.GLOBAL_EXIT();
         }
 
         #region 窗口初始化设置
