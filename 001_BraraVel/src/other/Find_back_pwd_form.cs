@@ -386,7 +386,7 @@ namespace BraraVel.other
                 else
                 {
                     this.check_code_error_label.Visible = false;
-                    if ((new_pwd.Length < CONST_MAP.min_pwd_size) || (new_pwd.Length > CONST_MAP.max_pwd_size))
+                    if (!Common_Util.check_pwd(new_pwd))
                     {
                         this.pwd_error_label.Visible = true;
                     }
